@@ -1,0 +1,174 @@
+using FRRobot;
+using System;
+using System.Collections.Specialized;
+using System.Windows.Forms;
+
+namespace ApiCalviRen
+{
+  /// <summary>
+  /// Tracks one robot pipe. Each item received is kept in Received under the key "&lt;node
+  /// name&gt;-&lt;index&gt;" and is also shown as a child of TreeNode in the form.
+  /// </summary>
+  public class FRPipeMonitor
+  {
+    private FRCPipe mobjPipe;
+    private TreeNode mobjTreeNode;
+    private int mlngDataIndex;
+    private OrderedDictionary mobjReceived;
+    private string mstrKey;
+    private frmPipes mfrmForm;
+
+    public TreeNode TreeNode
+    {
+      get
+      {
+        return this.mobjTreeNode;
+      }
+      set
+      {
+        this.mobjTreeNode = value;
+      }
+    }
+
+    public FRCPipe Pipe
+    {
+      get
+      {
+        return this.mobjPipe;
+      }
+    }
+
+    public OrderedDictionary Received
+    {
+      get
+      {
+        return this.mobjReceived;
+      }
+    }
+
+    public frmPipes Form
+    {
+      get
+      {
+        return this.mfrmForm;
+      }
+      set
+      {
+        this.mfrmForm = value;
+      }
+    }
+
+    public string Key
+    {
+      get
+      {
+        return this.mstrKey;
+      }
+      set
+      {
+        this.mstrKey = value;
+      }
+    }
+
+    public FRPipeMonitor()
+    {
+      // Numbering starts at 1, so the first two items for a node named "P" get the keys "P-1" and
+      // "P-2".
+      this.mlngDataIndex = 1;
+      this.mobjReceived = new OrderedDictionary();
+    }
+
+    /// <summary>
+    /// This only drops references. A Receive call after this dereferences the null form and node
+    /// and throws.
+    /// </summary>
+    public void Delete()
+    {
+      this.mobjPipe = (FRCPipe) null;
+      this.mobjTreeNode = (TreeNode) null;
+      this.mobjReceived = (OrderedDictionary) null;
+      this.mfrmForm = (frmPipes) null;
+    }
+
+    private void mobjPipe_Receive(FREPipeStateConstants State, object Data)
+    {
+      FRPipeMonitor.PipeReceiveDelegate e;
+      // Pipe events can arrive off the form's thread. Tree updates must run on the thread that
+      // owns the form, so the call is posted there with BeginInvoke, which does not wait for it to
+      // finish.
+      if (this.mfrmForm.InvokeRequired)
+      {
+        e = new FRPipeMonitor.PipeReceiveDelegate(this.mobjPipe_Receive);
+        IAsyncResult result = this.mfrmForm.BeginInvoke((Delegate) e, new object[2]{ (object) State, (object) new object[1]
+        {
+          Data
+        } });
+      }
+      else
+      {
+        string key = this.mobjTreeNode.Name + "-" + this.mlngDataIndex.ToString();
+        object collectionKey = (object) null;
+        if (Data != null)
+        {
+          IPipeFields pipeFields = (IPipeFields) null;
+          IPipeField pipeField = (IPipeField) null;
+          if (Data is Array)
+          {
+            try
+            {
+              pipeFields = Data as IPipeFields;
+              pipeField = Data as IPipeField;
+            }
+            catch (Exception ex)
+            {
+              MessageBox.Show(ex.Message, "mobjPipe_Receive");
+            }
+          }
+          else
+          {
+            pipeFields = Data as IPipeFields;
+            pipeField = Data as IPipeField;
+          }
+          // If the data supports both interfaces, IPipeFields wins. Data matching neither
+          // interface is not stored, and its node gets a null collection key.
+          if (pipeFields != null)
+          {
+            this.mobjReceived.Add(key, (object) pipeFields);
+            collectionKey = (object) pipeFields;
+          }
+          else if (pipeField != null)
+          {
+            this.mobjReceived.Add(key, (object) pipeField);
+            collectionKey = (object) pipeField;
+          }
+        }
+        // The text is the index followed by four flags, and only the flag equal to State is
+        // uppercase. For example, an active item 3 shows "3[Afov]".
+        string text = this.mlngDataIndex.ToString() + "[";
+        if (State == FREPipeStateConstants.frPipeActiveState)
+          text += "A";
+        else
+          text += "a";
+        if (State == FREPipeStateConstants.frPipeFlushedState)
+          text += "F";
+        else
+          text += "f";
+        if (State == FREPipeStateConstants.frPipeOverflowedState)
+          text += "O";
+        else
+          text += "o";
+        if (State == FREPipeStateConstants.frPipeTempOverflowedState)
+          text += "V";
+        else
+          text += "v";
+        string str = text + "]";
+        this.mfrmForm.AddNode(this.mobjTreeNode, key, str, collectionKey);
+        // This increments even when nothing was stored, so keys stay unique and
+        // OrderedDictionary.Add never sees a duplicate while the node name stays the same.
+        ++this.mlngDataIndex;
+      }
+    }
+
+    private delegate void PipeReceiveDelegate(FREPipeStateConstants State, object Data);
+  }
+}

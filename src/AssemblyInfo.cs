@@ -1,0 +1,32 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+// General Information about an assembly is controlled through the following 
+// set of attributes. Change these attribute values to modify the information
+// associated with an assembly.
+[assembly: AssemblyTitle("CalviRen")]
+[assembly: AssemblyDescription("Dll for CalviRen")]
+[assembly: AssemblyConfiguration("")]
+[assembly: AssemblyCompany("Cymetra Corporation")]
+[assembly: AssemblyProduct("CalviRen")]
+[assembly: AssemblyCopyright("Copyright ” 2021")]
+[assembly: AssemblyTrademark("")]
+[assembly: AssemblyCulture("")]
+
+// Setting ComVisible to false makes the types in this assembly not visible 
+// to COM components.  If you need to access a type in this assembly from 
+// COM, set the ComVisible attribute to true on that type.
+[assembly: ComVisible(false)]
+
+// The following GUID is for the ID of the typelib if this project is exposed to COM
+[assembly: Guid("8704c316-7596-4206-9b43-6b4521568034")]
+
+// Version information for an assembly consists of the following four values:
+//
+//      Major Version
+//      Minor Version 
+//      Build Number
+//      Revision
+//      
+[assembly: AssemblyVersion("1.3.6.0")]

@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace FRRobot;
+
+/// <summary>
+/// Raised when this program is deleted on the controller.
+/// </summary>
+[TypeIdentifier("6c779f21-4383-11d0-8901-0020af68f0a3", "FRRobot.IProgramEvents_DeleteEventHandler")]
+public delegate void IProgramEvents_DeleteEventHandler();

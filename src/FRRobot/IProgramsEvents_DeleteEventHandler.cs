@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace FRRobot;
+
+/// <summary>
+/// Raised when a program is removed from the collection.
+/// </summary>
+[TypeIdentifier("6c779f21-4383-11d0-8901-0020af68f0a3", "FRRobot.IProgramsEvents_DeleteEventHandler")]
+public delegate void IProgramsEvents_DeleteEventHandler([MarshalAs(UnmanagedType.Interface)] IProgram Program);
