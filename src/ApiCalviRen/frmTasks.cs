@@ -555,15 +555,15 @@ namespace ApiCalviRen
         {
             switch (zintProgramType)
             {
-                case (short)FREProgramTypeConstants.frKAREL:
+                case (short)FREProgramTypeConstants.frKarelProgramType:
                     return Properties.Resources.IDS_KAREL_PROGRAM;
 
 
-                case (short)FREProgramTypeConstants.frTP:
+                case (short)FREProgramTypeConstants.frTPProgramType:
                     return Properties.Resources.IDS_TP_PROGRAM;
 
 
-                case (short)FREProgramTypeConstants.frVARIABLES:
+                case (short)FREProgramTypeConstants.frVRProgramType:
                     return Properties.Resources.IDS_KAREL_VARIABLES;
 
 

@@ -1,0 +1,107 @@
+using ApiCalviRen.Properties;
+using FRRobot;
+using System;
+using System.Windows.Forms;
+
+namespace ApiCalviRen
+{
+    /// <summary>
+    /// The main window: the MDI parent of the other windows, the event log and the connection
+    /// state. The command driver connects through it; closing it only hides it.
+    /// </summary>
+    public partial class frmFRRobotDemo : Form
+    {
+        public static FRCRobot mobjRobot;
+        public string mstrHostName;
+        public string mstrRNPath;
+        private FRRobotDemo FRRobotDemo;
+
+        public frmFRRobotDemo()
+        {
+            InitializeComponent();
+            this.Text = Resources.IDS_APP_NAME;
+            this.FRRobotDemo = new FRRobotDemo();
+            FRRobotDemo.gobjMDIParent = this;
+            lblConnection.Text = Resources.IDS_DISCONNECTED;
+        }
+
+        /// <summary>
+        /// Prints READY while the shared robot is connected, DISCONNECTED otherwise.
+        /// </summary>
+        public static void RobotStatus()
+        {
+            if (FRRobotDemo.gobjRobot != null && FRRobotDemo.gobjRobot.IsConnected)
+                RobotConsole.PrintStatus(RobotConsole.RobotCom.READY);
+            else
+                RobotConsole.PrintStatus(RobotConsole.RobotCom.DISCONNECTED);
+        }
+
+        /// <summary>
+        /// Connects to mstrHostName and reports the outcome on the console. Only a connected robot
+        /// is kept.
+        /// </summary>
+        public void InitiateConnection()
+        {
+            lblConnection.Text = Resources.IDS_CONNECTING;
+            FRCRobot objRobot = new FRCRobotClass();
+            objRobot.Disconnect += mobjRobot_Disconnect;
+            objRobot.Error += mobjRobot_Error;
+            try
+            {
+                objRobot.ConnectEx(mstrHostName, false, 0, 0);
+            }
+            catch (Exception ex)
+            {
+                objRobot.Disconnect -= mobjRobot_Disconnect;
+                objRobot.Error -= mobjRobot_Error;
+                mobjRobot = null;
+                FRRobotDemo.gobjRobot = null;
+                lblConnection.Text = Resources.IDS_CONNECTION_FAILED;
+                this.FRRobotDemo.LogEvent(this, Resources.IDS_CONNECTION_FAILED + ": " + ex.Message);
+                RobotConsole.PrintMessage(ex.Message);
+                RobotConsole.PrintStatus(RobotConsole.RobotCom.CONNECTION_PROBLEMS);
+                return;
+            }
+            mobjRobot = objRobot;
+            FRRobotDemo.gobjRobot = objRobot;
+            lblConnection.Text = Resources.IDS_CONNECTED + ": " + mstrHostName;
+            this.FRRobotDemo.LogEvent(this, Resources.IDS_CONNECTED + ": " + mstrHostName);
+            RobotConsole.PrintStatus(RobotConsole.RobotCom.READY);
+        }
+
+        private void mobjRobot_Disconnect()
+        {
+            this.FRRobotDemo.LogEvent(this, Resources.IDS_DISCONNECTED);
+            this.FRRobotDemo.SetText(this, lblConnection, Resources.IDS_DISCONNECTED);
+            RobotConsole.PrintStatus(RobotConsole.RobotCom.CONNECTION_PROBLEMS);
+        }
+
+        private void mobjRobot_Error(FRCRobotErrorInfo Error)
+        {
+            this.FRRobotDemo.LogEvent(this, Error.Description);
+        }
+
+        /// <summary>
+        /// Adds a line to the event log; safe from any thread.
+        /// </summary>
+        public void AddEvent(string strEvent)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke((MethodInvoker)(() => AddEvent(strEvent)));
+                return;
+            }
+            lstEvents.Items.Add(DateTime.Now.ToString("HH:mm:ss") + "  " + strEvent);
+            lstEvents.TopIndex = lstEvents.Items.Count - 1;
+        }
+
+        private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Hide();
+            }
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace FRRobot;
+
+/// <summary>
+/// One value of a pipe record.
+/// </summary>
+public interface FRCPipeField : IPipeField
+{
+}

@@ -1,0 +1,8 @@
+namespace FRRobot;
+
+/// <summary>
+/// The fields of a pipe record.
+/// </summary>
+public interface FRCPipeFields : IPipeFields
+{
+}

@@ -1,0 +1,8 @@
+namespace FRRobot;
+
+/// <summary>
+/// A table of system positions.
+/// </summary>
+public interface FRCSysPositions : ISysPositions
+{
+}

@@ -1,0 +1,8 @@
+namespace FRRobot;
+
+/// <summary>
+/// One task running on the controller.
+/// </summary>
+public interface FRCTask : ITask
+{
+}

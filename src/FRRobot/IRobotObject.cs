@@ -1,0 +1,8 @@
+namespace FRRobot;
+
+/// <summary>
+/// Base of every controller object interface.
+/// </summary>
+public interface IRobotObject
+{
+}

@@ -1,0 +1,6 @@
+namespace FRRobot;
+
+/// <summary>
+/// Raised when the TP program is renamed.
+/// </summary>
+public delegate void ITPProgramEvents_RenameEventHandler();

@@ -1,0 +1,6 @@
+namespace FRRobotNeighborhood
+{
+  public interface FRCRNService
+  {
+  }
+}
