@@ -23,13 +23,12 @@ namespace ApiCalviRen
         }
 
         /// <summary>
-        /// Adds a line to the main window's event log, naming the window it comes from. Safe from
-        /// any thread.
+        /// Adds a line to the main window's event log. Safe from any thread.
         /// </summary>
         public void LogEvent(Form frm, string strEvent)
         {
             if (gobjMDIParent is frmFRRobotDemo frmMain)
-                frmMain.AddEvent(frm.Text + ": " + strEvent);
+                frmMain.AddEvent(strEvent);
         }
 
         public void SetText(Form frm, Control ctl, string strText)
