@@ -15,6 +15,7 @@ namespace ApiCalviRen
         public string mstrHostName;
         public string mstrRNPath;
         private FRRobotDemo FRRobotDemo;
+        private frmPrograms frmPrograms;
 
         public frmFRRobotDemo()
         {
@@ -93,6 +94,20 @@ namespace ApiCalviRen
             }
             lstEvents.Items.Add(DateTime.Now.ToString("HH:mm:ss") + "  " + strEvent);
             lstEvents.TopIndex = lstEvents.Items.Count - 1;
+        }
+
+        /// <summary>
+        /// Opens the programs window, or brings back the one already open.
+        /// </summary>
+        private void mnuPrograms_Click(object sender, EventArgs e)
+        {
+            if (this.frmPrograms == null || this.frmPrograms.IsDisposed)
+            {
+                this.frmPrograms = new frmPrograms();
+            }
+            this.frmPrograms.MdiParent = this;
+            this.frmPrograms.Show();
+            this.frmPrograms.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)

@@ -117,6 +117,92 @@ namespace ApiCalviRen
             updateMoveto();
         }
 
+        private void frmPrograms_Load(object sender, System.EventArgs e)
+        {
+            try
+            {
+                mobjPrograms = FRRobotDemo.gobjRobot.Programs;
+                mobjPrograms.Create += mobjPrograms_Create;
+                mobjPrograms.Delete += mobjPrograms_Delete;
+                mobjPrograms.AttrChange += mobjPrograms_AttrChange;
+                mobjPrograms.Select += mobjPrograms_Select;
+                mobjPrograms.Rename += mobjPrograms_Rename;
+                mobjPrograms.Refresh += mobjPrograms_Refresh;
+                mobjPrograms.RefreshVars += mobjPrograms_RefreshVars;
+                mobjPrograms.SubTypeChange += mobjPrograms_SubTypeChange;
+                mobjPrograms.SubTypeChange2 += mobjPrograms_SubTypeChange2;
+
+                //Fill the list; highlighting a program opens it
+                UpdateProgramList();
+
+                //Run a whole program forward by default
+                cboStepType.SelectedIndex = 0;
+                cboDirection.SelectedIndex = 0;
+            }
+            catch (System.Exception excep)
+            {
+                System.Windows.Forms.MessageBox.Show(excep.Message, "frmPrograms_Load");
+            }
+        }
+
+        private void frmPrograms_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            DetachProgram();
+            if (mobjPrograms != null)
+            {
+                mobjPrograms.Create -= mobjPrograms_Create;
+                mobjPrograms.Delete -= mobjPrograms_Delete;
+                mobjPrograms.AttrChange -= mobjPrograms_AttrChange;
+                mobjPrograms.Select -= mobjPrograms_Select;
+                mobjPrograms.Rename -= mobjPrograms_Rename;
+                mobjPrograms.Refresh -= mobjPrograms_Refresh;
+                mobjPrograms.RefreshVars -= mobjPrograms_RefreshVars;
+                mobjPrograms.SubTypeChange -= mobjPrograms_SubTypeChange;
+                mobjPrograms.SubTypeChange2 -= mobjPrograms_SubTypeChange2;
+                mobjPrograms = null;
+            }
+        }
+
+        /// <summary>
+        /// Detaches the handlers from the program shown, its TP or KAREL view and its positions.
+        /// </summary>
+        void DetachProgram()
+        {
+            if (mobjProgram != null)
+            {
+                mobjProgram.AttrChange -= mobjProgram_AttrChange;
+                mobjProgram.Delete -= mobjProgram_Delete;
+                mobjProgram.Refresh -= mobjProgram_Refresh;
+                mobjProgram.RefreshVars -= mobjProgram_RefreshVars;
+            }
+            if (mobjTPProgram != null)
+            {
+                mobjTPProgram.AttrChange -= mobjTPProgram_AttrChange;
+                mobjTPProgram.Delete -= mobjTPProgram_Delete;
+                mobjTPProgram.Refresh -= mobjTPProgram_Refresh;
+                mobjTPProgram.RefreshVars -= mobjTPProgram_RefreshVars;
+                mobjTPProgram.Rename -= mobjTPProgram_Rename;
+                mobjTPProgram.SubTypeChange -= mobjTPProgram_SubTypeChange;
+            }
+            if (mobjPositions != null)
+            {
+                mobjPositions.Change -= mobjPositions_Change;
+                mobjPositions.Delete -= mobjPositions_Delete;
+                mobjPositions.Renumber -= mobjPositions_Renumber;
+                mobjPositions.BeginRenumberAll -= mobjPositions_BeginRenumberAll;
+                mobjPositions.EndRenumberAll -= mobjPositions_EndRenumberAll;
+            }
+            if (mobjKARELProgram != null)
+            {
+                mobjKARELProgram.SubTypeChange -= mobjKARELProgram_SubTypeChange;
+            }
+            mobjProgram = null;
+            mobjTPProgram = null;
+            mobjPositions = null;
+            mobjPosition = null;
+            mobjKARELProgram = null;
+        }
+
         private void frmPrograms_Activated(object sender, System.EventArgs e)
         {
             // A null mobjProgram (for example after a Delete event) is filled again by running the
@@ -188,6 +274,84 @@ namespace ApiCalviRen
             }
         }
 
+        private void cmdRun_Click(System.Object eventSender, System.EventArgs eventArgs)
+        {
+            object vntStepType;
+            object vntLineNum;
+            object vntDirection;
+            bool blnVerify;
+
+            try
+            {
+                if (mobjTPProgram == null && mobjKARELProgram == null) { return; }
+
+                // cboStepType lists the step types from frStepNone (-1), so its index is the
+                // value plus one; cboDirection lists the execute constants in order.
+                vntStepType = (FREStepTypeConstants)(cboStepType.SelectedIndex - 1);
+                vntDirection = (FREExecuteConstants)cboDirection.SelectedIndex;
+                if (txtCurLine.Text.Trim().Length > 0)
+                {
+                    vntLineNum = int.Parse(txtCurLine.Text.Trim());
+                }else{
+                    vntLineNum = System.Type.Missing;
+                }
+
+                mstrProgramToRun = mobjProgram.Name;
+                blnVerify = chkVerifyPgmStarts.Visible && chkVerifyPgmStarts.Checked;
+                if (blnVerify)
+                {
+                    // Watch the task list from before the start, so the new task's first change
+                    // is not missed.
+                    mobjRunTask = null;
+                    mobjRunTasks = FRRobotDemo.gobjRobot.Tasks;
+                    mobjRunTasks.Change += mobjRunTasks_Change;
+                    mobjRunTasks.StartMonitor(100);
+                }
+
+                try
+                {
+                    if (mobjTPProgram != null)
+                    {
+                        mobjTPProgram.Run(vntStepType, vntLineNum, vntDirection);
+                    }else{
+                        mobjKARELProgram.Run(vntStepType, vntLineNum, vntDirection);
+                    }
+
+                    if (blnVerify)
+                    {
+                        // Wait up to RUN_DELAY ms for a task named after the program.
+                        mblnTimeElapsed = false;
+                        tmrElapse.Interval = RUN_DELAY;
+                        tmrElapse.Enabled = true;
+                        while (mobjRunTask == null && !mblnTimeElapsed)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(10);
+                        }
+                        tmrElapse.Enabled = false;
+                        if (mobjRunTask != null)
+                        {
+                            System.Windows.Forms.MessageBox.Show(Resources.IDS_PROGRAM_RUN);
+                        }else{
+                            System.Windows.Forms.MessageBox.Show(Resources.IDS_DID_NOT_SEE_PGM_RUN);
+                        }
+                    }
+                }
+                finally
+                {
+                    if (blnVerify)
+                    {
+                        mobjRunTasks.Change -= mobjRunTasks_Change;
+                        mobjRunTasks.StopMonitor();
+                    }
+                }
+            }
+            catch (System.Exception excep)
+            {
+                System.Windows.Forms.MessageBox.Show(excep.Message, "cmdRun_Click");
+            }
+        }
+
         private void chkTPPInvisible_CheckStateChanged(Object eventSender, System.EventArgs eventArgs)
         {
             //if Got Here Because Of Initialization Then Exit Sub
@@ -230,7 +394,7 @@ namespace ApiCalviRen
                 }else{
                     chkTPPInvisible.CheckState = CheckState.Unchecked;
                     cmdSetAsSelected.Visible = true;
-                    cmdSetAsSelected.Text = Resources.IDS_SELECT + mobjProgram.Name;
+                    cmdSetAsSelected.Text = Resources.IDS_SELECT + " " + mobjProgram.Name;
                 }
                 mblnIgnoreInvisibleClick = false;
             }
@@ -568,6 +732,99 @@ namespace ApiCalviRen
 
         }
 
+        private void lstPrograms_SelectedIndexChanged(System.Object eventSender, System.EventArgs eventArgs)
+        {
+            // Nothing to open while the list is cleared, or while the highlight is moved off a
+            // program the list does not hold.
+            if (mblnIgnoreListClick) { return; }
+            if (lstPrograms.SelectedIndex < 0) { return; }
+            OpenProgram(lstPrograms.Items[lstPrograms.SelectedIndex].ToString());
+        }
+
+        /// <summary>
+        /// Opens the program as mobjProgram, read only while chkReadOnly is checked, shows the
+        /// frame of its kind and attaches to its events instead of the program shown before.
+        /// </summary>
+        void OpenProgram(string strName)
+        {
+            FRCProgram objProgram;
+            Cursor.Current = Cursors.WaitCursor;
+            try
+            {
+                if (chkReadOnly.Checked)
+                {
+                    objProgram = (FRCProgram)mobjPrograms[strName, System.Type.Missing, FREAccessModeConstants.frReadAccess, FRERejectModeConstants.frNoReject];
+                }else{
+                    objProgram = (FRCProgram)mobjPrograms[strName, System.Type.Missing, FREAccessModeConstants.frReadWriteAccess, FRERejectModeConstants.frNoReject];
+                }
+                DetachProgram();
+                treeTPPos.Nodes.Clear();
+                mobjSelectedNode = null;
+
+                mobjProgram = objProgram;
+                mobjProgram.AttrChange += mobjProgram_AttrChange;
+                mobjProgram.Delete += mobjProgram_Delete;
+                mobjProgram.Refresh += mobjProgram_Refresh;
+                mobjProgram.RefreshVars += mobjProgram_RefreshVars;
+
+                mblnLocalInit = true;
+                if (mobjProgram is FRCTPProgram)
+                {
+                    mobjTPProgram = (FRCTPProgram)mobjProgram;
+                    mobjTPProgram.AttrChange += mobjTPProgram_AttrChange;
+                    mobjTPProgram.Delete += mobjTPProgram_Delete;
+                    mobjTPProgram.Refresh += mobjTPProgram_Refresh;
+                    mobjTPProgram.RefreshVars += mobjTPProgram_RefreshVars;
+                    mobjTPProgram.Rename += mobjTPProgram_Rename;
+                    mobjTPProgram.SubTypeChange += mobjTPProgram_SubTypeChange;
+
+                    mobjPositions = mobjTPProgram.Positions;
+                    mobjPositions.Change += mobjPositions_Change;
+                    mobjPositions.Delete += mobjPositions_Delete;
+                    mobjPositions.Renumber += mobjPositions_Renumber;
+                    mobjPositions.BeginRenumberAll += mobjPositions_BeginRenumberAll;
+                    mobjPositions.EndRenumberAll += mobjPositions_EndRenumberAll;
+
+                    txtTPPName.Text = mobjProgram.Name;
+                    chkTPPInvisible.Checked = mobjProgram.Invisible;
+                    fraKarel.Visible = false;
+                    tabProgram.Visible = true;
+                }
+                else
+                {
+                    // KAREL and variable-only programs share the KAREL frame; only KAREL
+                    // programs have a subtype.
+                    if (mobjProgram is FRCKARELProgram)
+                    {
+                        mobjKARELProgram = (FRCKARELProgram)mobjProgram;
+                        mobjKARELProgram.SubTypeChange += mobjKARELProgram_SubTypeChange;
+                        chkKARELMacroSubType.Checked = mobjKARELProgram.SubType == FRETPSubTypeConstants.frMacroTPSubType;
+                        lblProgramType.Text = "Type: KAREL";
+                    }else{
+                        chkKARELMacroSubType.Checked = false;
+                        lblProgramType.Text = "Type: VR";
+                    }
+                    txtKarelName.Text = mobjProgram.Name;
+                    chkKARELInVisible.Checked = mobjProgram.Invisible;
+                    tabProgram.Visible = false;
+                    fraKarel.Visible = true;
+                }
+                mblnLocalInit = false;
+
+                // Invisible programs cannot be made the selected program.
+                cmdSetAsSelected.Visible = !mobjProgram.Invisible;
+                cmdSetAsSelected.Text = Resources.IDS_SELECT + " " + mobjProgram.Name;
+
+                UpdateProgramTab();
+            }
+            catch (System.Exception excep)
+            {
+                mblnLocalInit = false;
+                System.Windows.Forms.MessageBox.Show(excep.Message, "OpenProgram");
+            }
+            Cursor.Current = Cursors.Default;
+        }
+
         //Program Tab Code
 
         private void tabProgram_SelectedIndexChanged(Object eventSender, System.EventArgs eventArgs)
@@ -603,6 +860,75 @@ namespace ApiCalviRen
             catch (System.Exception excep)
             {
                 System.Windows.Forms.MessageBox.Show(excep.Message, "cmdSaveProgram_Click");
+            }
+        }
+
+        private void cmdRemoveProgram_Click(Object eventSender, System.EventArgs eventArgs)
+        {
+            try
+            {
+                // The Delete events that follow clear mobjProgram and rebuild the list.
+                if (mobjProgram != null)
+                {
+                    mobjPrograms.Remove(mobjProgram.Name);
+                }
+            }
+            catch (System.Exception excep)
+            {
+                System.Windows.Forms.MessageBox.Show(excep.Message, "cmdRemoveProgram_Click");
+            }
+        }
+
+        /// <summary>
+        /// Asks for a name with the prompt given and returns what was typed, empty when
+        /// cancelled. A test puts its own answer here in place of the dialog.
+        /// </summary>
+        internal Func<string, string> InputBox = AskName;
+
+        static string AskName(string Prompt)
+        {
+            using (Form frmAsk = new Form())
+            {
+                Label lblPrompt = new Label() { Text = Prompt, Location = new Point(12, 12), Size = new Size(316, 18) };
+                TextBox txtName = new TextBox() { Location = new Point(12, 34), Size = new Size(316, 20) };
+                Button cmdOK = new Button() { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(172, 64), Size = new Size(75, 25) };
+                Button cmdCancel = new Button() { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(253, 64), Size = new Size(75, 25) };
+                frmAsk.Text = Resources.IDS_APP_NAME;
+                frmAsk.ClientSize = new Size(340, 101);
+                frmAsk.FormBorderStyle = FormBorderStyle.FixedDialog;
+                frmAsk.MinimizeBox = false;
+                frmAsk.MaximizeBox = false;
+                frmAsk.ShowInTaskbar = false;
+                frmAsk.StartPosition = FormStartPosition.CenterParent;
+                frmAsk.Controls.AddRange(new Control[] { lblPrompt, txtName, cmdOK, cmdCancel });
+                frmAsk.AcceptButton = cmdOK;
+                frmAsk.CancelButton = cmdCancel;
+                return frmAsk.ShowDialog() == DialogResult.OK ? txtName.Text : string.Empty;
+            }
+        }
+
+        private void cmdFindInvisible_Click(Object eventSender, System.EventArgs eventArgs)
+        {
+            string strName;
+            try
+            {
+                strName = InputBox(Resources.IDS_ENTER_PGM_NAME).Trim();
+                if (strName.Length == 0)
+                {
+                    System.Windows.Forms.MessageBox.Show(Resources.IDS_FIND_INV_PGM);
+                    return;
+                }
+                // An invisible program is not in the list, so the highlight leaves the list
+                // before the program is opened as if it had been picked there.
+                mblnIgnoreListClick = true;
+                lstPrograms.SelectedIndex = -1;
+                mblnIgnoreListClick = false;
+                OpenProgram(strName);
+            }
+            catch (System.Exception excep)
+            {
+                mblnIgnoreListClick = false;
+                System.Windows.Forms.MessageBox.Show(excep.Message, "cmdFindInvisible_Click");
             }
         }
 
@@ -812,6 +1138,28 @@ namespace ApiCalviRen
                 }
             }
         }
+
+        private void chkReadOnly_CheckStateChanged(System.Object eventSender, System.EventArgs eventArgs)
+        {
+            try
+            {
+                // Only a TP program is opened with an access mode; it is opened again with the
+                // new one.
+                if (mobjTPProgram != null)
+                {
+                    if (chkReadOnly.Checked)
+                    {
+                        mobjTPProgram.ReOpen(FREAccessModeConstants.frReadAccess, FRERejectModeConstants.frNoReject);
+                    }else{
+                        mobjTPProgram.ReOpen(FREAccessModeConstants.frReadWriteAccess, FRERejectModeConstants.frNoReject);
+                    }
+                }
+            }
+            catch (System.Exception excep)
+            {
+                System.Windows.Forms.MessageBox.Show(excep.Message, "chkReadOnly_CheckStateChanged");
+            }
+        }
         //Program of TP Program Tab
 
 
@@ -928,9 +1276,10 @@ namespace ApiCalviRen
             if (pnode.FirstNode.Text.Equals("ExpandMe"))
             {
                 pnode.Nodes.Clear();
-                // The node's position in the tree is used as the index (second argument) into
-                // mobjPositions. The tree order must therefore match the collection order.
-                int positionId = pnode.Index;
+                // The node's position in the tree, counted from 1, is used as the index (second
+                // argument) into mobjPositions. The tree order must therefore match the
+                // collection order.
+                int positionId = pnode.Index + 1;
                 FRCTPPosition p = (FRCTPPosition)mobjPositions[(object)System.Type.Missing, (object)positionId];
                 // mintGrpNum is borrowed as the loop bound here. treeTPPos_AfterSelect sets it
                 // back to 0 or a group number on the next selection.
@@ -1385,6 +1734,62 @@ namespace ApiCalviRen
                 MessageBox.Show(excep.Message, "UpdateProgramList");
             }
 
+        }
+
+        /// <summary>
+        /// Rebuilds the positions tree: one root node a position, "[id]" or "[id:comment]" with
+        /// "@" while the robot stands at it, and an ExpandMe child that treeTPPos_AfterExpand
+        /// replaces with the groups. The root node selected before is selected again.
+        /// </summary>
+        public void UpdatePosList()
+        {
+            FRCTPPosition objPosition;
+            string strText;
+            TreeNode objNode;
+
+            try
+            {
+                treeTPPos.Nodes.Clear();
+                if (mobjPositions != null)
+                {
+                    foreach (object obj1 in mobjPositions)
+                    {
+                        objPosition = (FRCTPPosition)obj1;
+                        if (objPosition.Comment.Length > 0)
+                        {
+                            strText = "[" + objPosition.Id + ":" + objPosition.Comment + "]";
+                        }else{
+                            strText = "[" + objPosition.Id + "]";
+                        }
+                        if (objPosition.IsAtCurPosition)
+                        {
+                            strText = strText + " @";
+                        }
+                        objNode = treeTPPos.Nodes.Add(objPosition.Id.ToString(), strText);
+                        objNode.Nodes.Add("ExpandMe", "ExpandMe");
+                    }
+                }
+
+                NumGroups = FRRobotDemo.gobjRobot.CurPosition.NumGroups;
+                if (NumGroups > 1)
+                {
+                    lblNumGroups.Text = Resources.IDS_THIS_HAS_NUMGROUPS + NumGroups;
+                }else{
+                    lblNumGroups.Text = string.Empty;
+                }
+
+                // Selecting the node again sets the position buttons, as after a Moveto.
+                if (mobjSelectedNode != null && nodePosition < treeTPPos.Nodes.Count)
+                {
+                    treeTPPos.SelectedNode = treeTPPos.Nodes[nodePosition];
+                }
+            }
+            catch (System.Exception excep)
+            {
+                MessageBox.Show(excep.Message, "UpdatePosList");
+            }
+            // Cleared even after a failure, so the timer does not repeat the message.
+            mblnUpdatePosList = false;
         }
         //---------------------------
         public void UpdateProgAttr()

@@ -55,10 +55,13 @@ internal class FRCProgramsClass : FRCPrograms
 			mstrSelected = Program.Name;
 	}
 
+	/// <summary>
+	/// The visible programs; an invisible one is reached by name only.
+	/// </summary>
 	public IEnumerator GetEnumerator()
 	{
 		lock (mobjPrograms)
-			return mobjPrograms.ToArray().GetEnumerator();
+			return mobjPrograms.Where(p => !p.Invisible).ToArray().GetEnumerator();
 	}
 
 	public IProgram this[object Name, object NewReference, object AccessMode, object RejectMode]

@@ -153,7 +153,7 @@ public class FRCRobotClass : FRCRobot
 
 	public FRERemoteMotionMasterConstants RemoteMotionMaster { get; set; } = FRERemoteMotionMasterConstants.frUOPMaster;
 
-	public FRCSynchData SynchData => throw NotModelled();
+	public FRCSynchData SynchData => new FRCSynchDataClass(this);
 
 	public FRCPipes Pipes => throw NotModelled();
 

@@ -15,7 +15,7 @@ internal class FRCTasksClass : FRCTasks
 	private readonly FRCRobotClass mobjRobot;
 	private readonly List<FRCTaskClass> mobjTasks = new();
 	private short mintNextTaskNum = 1;
-	private bool mblnMonitoring;
+	private int mintMonitors;
 
 	public event ITasksEvents_ChangeEventHandler Change;
 
@@ -61,14 +61,19 @@ internal class FRCTasksClass : FRCTasks
 			task.Pause(Type.Missing, Cancel);
 	}
 
+	/// <summary>
+	/// Each window that monitors the list starts and stops its own monitor; changes are raised
+	/// while any monitor runs.
+	/// </summary>
 	public void StartMonitor(int Interval)
 	{
-		mblnMonitoring = true;
+		mintMonitors++;
 	}
 
 	public void StopMonitor()
 	{
-		mblnMonitoring = false;
+		if (mintMonitors > 0)
+			mintMonitors--;
 	}
 
 	/// <summary>
@@ -96,7 +101,7 @@ internal class FRCTasksClass : FRCTasks
 
 	internal void Changed(FREStatusTypeConstants ChangeType, FRCTaskClass Task)
 	{
-		if (mblnMonitoring)
+		if (mintMonitors > 0)
 			mobjRobot.Post(Change, ChangeType, Task);
 	}
 }
