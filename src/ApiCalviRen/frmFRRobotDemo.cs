@@ -15,6 +15,7 @@ namespace ApiCalviRen
         public string mstrHostName;
         public string mstrRNPath;
         private FRRobotDemo FRRobotDemo;
+        frmSetup frmSetup;
 
         public frmFRRobotDemo()
         {
@@ -93,6 +94,17 @@ namespace ApiCalviRen
             }
             lstEvents.Items.Add(DateTime.Now.ToString("HH:mm:ss") + "  " + strEvent);
             lstEvents.TopIndex = lstEvents.Items.Count - 1;
+        }
+
+        private void mnuSetup_Click(object sender, EventArgs e)
+        {
+            if (this.frmSetup == null || this.frmSetup.IsDisposed)
+            {
+                this.frmSetup = new frmSetup();
+            }
+            this.frmSetup.MdiParent = this;
+            this.frmSetup.Show();
+            this.frmSetup.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)

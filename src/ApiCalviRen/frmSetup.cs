@@ -478,6 +478,79 @@ namespace ApiCalviRen
 			}
 		}
 
+		private void cmdLoadFile_Click(object sender, System.EventArgs e)
+		{
+			using (OpenFileDialog dlgLoadFile = new OpenFileDialog())
+			{
+				dlgLoadFile.Title = ApiCalviRen.Properties.Resources.IDS_LOAD_FILE_TITLE;
+				if (dlgLoadFile.ShowDialog(this) == DialogResult.OK)
+				{
+					msubLoadFile(dlgLoadFile.FileName);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Loads the file into the controller. With chkWaitForLoad checked this returns once the
+		/// program's final RefreshVars event has come, or after LOAD_DELAY.
+		/// </summary>
+		private void msubLoadFile(string strFileName)
+		{
+			bool blnWait = chkWaitForLoad.Checked;
+
+			try
+			{
+				if (blnWait)
+				{
+					// The controller names the program after the file, in capitals. The events
+					// are attached before Load, as they may come before it returns.
+					mstrProgramName = System.IO.Path.GetFileNameWithoutExtension(strFileName).ToUpper();
+					mblnGotCreateEvent = false;
+					mblnGotRefreshVarsEvent = false;
+					mblnGotFinalRefreshVarsEvent = false;
+					mobjPrograms = ApiCalviRen.FRRobotDemo.gobjRobot.Programs;
+					mobjPrograms.Create += mobjPrograms_Create;
+					mobjPrograms.Refresh += mobjPrograms_Refresh;
+					mobjPrograms.RefreshVars += mobjPrograms_RefreshVars;
+				}
+
+				ApiCalviRen.FRRobotDemo.gobjRobot.Load(strFileName, FRRobot.FRELoadOptionConstants.frStandardLoad);
+
+				if (blnWait)
+				{
+					DateTime dteEnd = DateTime.Now.AddMilliseconds(LOAD_DELAY);
+					while (!mblnGotFinalRefreshVarsEvent && DateTime.Now < dteEnd)
+					{
+						Application.DoEvents();
+						System.Threading.Thread.Sleep(10);
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "cmdLoadFile_Click");
+			}
+			finally
+			{
+				msubDetachPrograms();
+			}
+		}
+
+		private void msubDetachPrograms()
+		{
+			if (mobjPrograms != null)
+			{
+				mobjPrograms.Create -= mobjPrograms_Create;
+				mobjPrograms.Refresh -= mobjPrograms_Refresh;
+				mobjPrograms.RefreshVars -= mobjPrograms_RefreshVars;
+			}
+		}
+
+		private void frmSetup_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			msubDetachPrograms();
+		}
+
 		private void mobjPrograms_Create(FRRobot.IProgram Program)
 		{
 			this.FRRobotDemo.LogEvent(this, String.Format("Got mobjPrograms_Create Event for program {0}", Program.Name));
@@ -541,6 +614,9 @@ namespace ApiCalviRen
 					break;
 				case FRRobot.FRELanguageConstants.frJapaneseLanguage:
 					optJapanese.Checked = true;
+					break;
+				case FRRobot.FRELanguageConstants.frKoreanLanguage:
+					optKorean.Checked = true;
 					break;
 				case FRRobot.FRELanguageConstants.frPortugueseLanguage:
 					optPortugese.Checked = true;
