@@ -138,7 +138,7 @@ namespace ApiCalviRen
 				object[] vobjItems = mobjSAlist.ToArray();
 				// The batch is always rebuilt from the whole list, so it holds every item in the
 				// order it was added.
-				mobjScattAccess = FRRobotDemo.gobjRobot.CreateScatteredAccess(ref vobjItems);
+				mobjScattAccess = FRRobotDemo.gobjRobot.CreateScatteredAccess(vobjItems);
 
 				SubDisplayList();
 			}

@@ -159,7 +159,7 @@ public class FRCRobotClass : FRCRobot
 
 	public FRCPacketEvent CreatePacketEvent(object SubSystemCode, object RequestCode, object PacketID) => throw NotModelled();
 
-	public FRCScatteredAccess CreateScatteredAccess(params object[] ObjectList) => throw NotModelled();
+	public FRCScatteredAccess CreateScatteredAccess(params object[] ObjectList) => new FRCScatteredAccessClass(ObjectList);
 
 	public FRCSysPositions RegPositions => throw NotModelled();
 
