@@ -67,8 +67,8 @@ namespace ApiCalviRen.Tests
             Assert.True(frm.chkWaitForLoad.Checked);
             LoadFile(frm, file);
             Assert.True(Ui.Get<bool>(frm, "mblnGotFinalRefreshVarsEvent"));
-            Ui.WaitFor(() => Log(frmMain).Any(l => l.EndsWith("Setup: Got mobjPrograms_RefreshVars Event for program LOADME")));
-            Assert.Contains(Log(frmMain), l => l.EndsWith("Setup: Got mobjPrograms_Create Event for program LOADME"));
+            Ui.WaitFor(() => Log(frmMain).Any(l => l.EndsWith("Got mobjPrograms_RefreshVars Event for program LOADME")));
+            Assert.Contains(Log(frmMain), l => l.EndsWith("Got mobjPrograms_Create Event for program LOADME"));
 
             // Once the wait is over the window no longer listens to the programs.
             File.Copy(file, Path.Combine(folder, "other.tp"));
