@@ -16,6 +16,7 @@ namespace ApiCalviRen
         public string mstrRNPath;
         private FRRobotDemo FRRobotDemo;
         private frmPrograms frmPrograms;
+        frmSetup frmSetup;
 
         public frmFRRobotDemo()
         {
@@ -108,6 +109,17 @@ namespace ApiCalviRen
             this.frmPrograms.MdiParent = this;
             this.frmPrograms.Show();
             this.frmPrograms.Activate();
+        }
+
+        private void mnuSetup_Click(object sender, EventArgs e)
+        {
+            if (this.frmSetup == null || this.frmSetup.IsDisposed)
+            {
+                this.frmSetup = new frmSetup();
+            }
+            this.frmSetup.MdiParent = this;
+            this.frmSetup.Show();
+            this.frmSetup.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)
