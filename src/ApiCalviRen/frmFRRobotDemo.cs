@@ -15,6 +15,7 @@ namespace ApiCalviRen
         public string mstrHostName;
         public string mstrRNPath;
         private FRRobotDemo FRRobotDemo;
+        private frmIndependentPos frmIndependentPos;
 
         public frmFRRobotDemo()
         {
@@ -93,6 +94,20 @@ namespace ApiCalviRen
             }
             lstEvents.Items.Add(DateTime.Now.ToString("HH:mm:ss") + "  " + strEvent);
             lstEvents.TopIndex = lstEvents.Items.Count - 1;
+        }
+
+        /// <summary>
+        /// Opens the independent positions window, or brings the open one to the front.
+        /// </summary>
+        private void mnuIndependentPos_Click(object sender, EventArgs e)
+        {
+            if (this.frmIndependentPos == null || this.frmIndependentPos.IsDisposed)
+            {
+                this.frmIndependentPos = new frmIndependentPos();
+            }
+            this.frmIndependentPos.MdiParent = this;
+            this.frmIndependentPos.Show();
+            this.frmIndependentPos.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)

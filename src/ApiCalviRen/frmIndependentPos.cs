@@ -64,7 +64,7 @@ namespace ApiCalviRen
                 this.cmdSetAsCopySource.Enabled = false;
                 this.cboGroupToEdit.Enabled = false;
                 // Same colour cmdRemove_Click applies when the group combo is disabled.
-                this.cboGroupToEdit.BackColor = ColorTranslator.FromOle(15);
+                this.cboGroupToEdit.BackColor = SystemColors.Control;
                 this.lstIndPositions.Items.Clear();
                 // Counting from 1 makes the default comment name the next point: with 3 stored
                 // positions the box shows "Point 4".
@@ -83,6 +83,42 @@ namespace ApiCalviRen
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "frmIndependentPos_Load");
+            }
+        }
+
+        private void frmIndependentPos_FormClosed(object eventSender, FormClosedEventArgs eventArgs)
+        {
+            if (mobjIndPos != null)
+                mobjIndPos.Change -= mobjIndPos_Change;
+            if (mobjIndGrpPos != null)
+                mobjIndGrpPos.Change -= mobjIndGrpPos_Change;
+            mobjIndPos = null;
+            mobjIndGrpPos = null;
+        }
+
+        private void cmdCreate_Click(object eventSender, EventArgs eventArgs)
+        {
+            try
+            {
+                // Bit i of the mask is group i + 1, as chkGroupBitMask_i is.
+                int lngGroupBitMask = 0;
+                for (short i = 0, loopTo = 7; i <= loopTo; i++)
+                {
+                    if (chkGroupBitMask[i].Checked)
+                        lngGroupBitMask = lngGroupBitMask | (1 << i);
+                }
+
+                FRCIndPosition objIndPos = FRRobotDemo.gobjRobot.CreateIndependentPosition((FREGroupBitMaskConstants)lngGroupBitMask);
+                objIndPos.Comment = this.txtComment.Text;
+                FRRobotDemo.gobjIndPositions.Add(objIndPos);
+                // The list is sorted, so Add returns the index the new comment landed at.
+                this.lstIndPositions.SelectedIndex = this.lstIndPositions.Items.Add(objIndPos.Comment);
+                mlngCurrentPointNumber = mlngCurrentPointNumber + 1;
+                this.txtComment.Text = "Point " + mlngCurrentPointNumber.ToString();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "cmdCreate_Click");
             }
         }
 
@@ -200,6 +236,55 @@ namespace ApiCalviRen
             this.chkReachable.Enabled = false;
         }
 
+        private void lstIndPositions_SelectedIndexChanged(object eventSender, EventArgs eventArgs)
+        {
+            try
+            {
+                // Nothing selected: cmdRemove_Click sets the buttons itself.
+                if (this.lstIndPositions.SelectedIndex < 0)
+                    return;
+                if (mobjIndPos != null)
+                    mobjIndPos.Change -= mobjIndPos_Change;
+                if (mobjIndGrpPos != null)
+                    mobjIndGrpPos.Change -= mobjIndGrpPos_Change;
+                mobjIndPos = null;
+                mobjIndGrpPos = null;
+                // Found by comment, as the other buttons find it; with duplicate comments the
+                // first match in the collection is used.
+                foreach (FRCIndPosition objPosition in FRRobotDemo.gobjIndPositions)
+                {
+                    if (objPosition.Comment == this.lstIndPositions.Items[this.lstIndPositions.SelectedIndex].ToString())
+                    {
+                        mobjIndPos = objPosition;
+                        break;
+                    }
+                }
+
+                this.cmdEdit.Enabled = true;
+                this.cmdRemove.Enabled = true;
+                this.cmdCheckStatus.Enabled = true;
+                this.cmdRecord.Enabled = true;
+                this.cmdUninit.Enabled = true;
+                this.cmdMoveto.Enabled = true;
+                this.cmdCopyFromSource.Enabled = true;
+                this.cmdSetAsCopySource.Enabled = true;
+                this.cboGroupToEdit.Enabled = true;
+                this.cboGroupToEdit.BackColor = SystemColors.Window;
+                // One entry for each group the position holds, by group number.
+                this.cboGroupToEdit.Items.Clear();
+                foreach (FRCIndGroupPosition objGrpPos in mobjIndPos)
+                    this.cboGroupToEdit.Items.Add(objGrpPos.GroupNum.ToString());
+                this.cboGroupToEdit.SelectedIndex = 0;
+                mobjIndGrpPos = mobjIndPos[short.Parse(this.cboGroupToEdit.Text)];
+                mobjIndPos.Change += mobjIndPos_Change;
+                mobjIndGrpPos.Change += mobjIndGrpPos_Change;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "lstIndPositions_SelectedIndexChanged");
+            }
+        }
+
         private void lstIndPositions_DoubleClick(object eventSender, EventArgs eventArgs)
         {
             try
@@ -214,6 +299,25 @@ namespace ApiCalviRen
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "lstIndPositions_DoubleClick");
+            }
+        }
+
+        private void cmdEdit_Click(object eventSender, EventArgs eventArgs)
+        {
+            try
+            {
+                // The edit window is reused unless it was closed. It is modal and stores the
+                // edited group in the position when OK is clicked.
+                if (this.frmEditPosition == null || this.frmEditPosition.IsDisposed)
+                {
+                    this.frmEditPosition = new frmEditPosition();
+                }
+
+                this.frmEditPosition.EditInd(mobjIndPos, short.Parse(this.cboGroupToEdit.Text));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "cmdEdit_Click");
             }
         }
 
@@ -286,6 +390,10 @@ namespace ApiCalviRen
                     idx = 1;
                 }
 
+                // Drops references that may belong to the position just removed, before the
+                // selection below takes the one above into them.
+                mobjIndPos = null;
+                mobjIndGrpPos = null;
                 lstIndPositions.SelectedIndex = idx - 1;
                 if (this.lstIndPositions.SelectedIndex > -1)
                 {
@@ -309,12 +417,8 @@ namespace ApiCalviRen
                     this.cmdCopyFromSource.Enabled = false;
                     this.cmdSetAsCopySource.Enabled = false;
                     this.cboGroupToEdit.Enabled = false;
-                    this.cboGroupToEdit.BackColor = ColorTranslator.FromOle(15);
+                    this.cboGroupToEdit.BackColor = SystemColors.Control;
                 }
-
-                // Drops references that may belong to the position just removed.
-                mobjIndPos = null;
-                mobjIndGrpPos = null;
             }
             catch (Exception ex)
             {
