@@ -21,6 +21,7 @@ namespace ApiCalviRen
             this.mnuMain = new System.Windows.Forms.MenuStrip();
             this.mnuWindows = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSetup = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuIndependentPos = new System.Windows.Forms.ToolStripMenuItem();
             this.lstEvents = new System.Windows.Forms.ListBox();
             this.lblEvents = new System.Windows.Forms.Label();
             this.lblConnection = new System.Windows.Forms.Label();
@@ -37,7 +38,8 @@ namespace ApiCalviRen
             // mnuWindows
             // 
             this.mnuWindows.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnuSetup});
+            this.mnuSetup,
+            this.mnuIndependentPos});
             this.mnuWindows.Name = "mnuWindows";
             resources.ApplyResources(this.mnuWindows, "mnuWindows");
             // 
@@ -46,6 +48,12 @@ namespace ApiCalviRen
             this.mnuSetup.Name = "mnuSetup";
             resources.ApplyResources(this.mnuSetup, "mnuSetup");
             this.mnuSetup.Click += new System.EventHandler(this.mnuSetup_Click);
+            // 
+            // mnuIndependentPos
+            // 
+            this.mnuIndependentPos.Name = "mnuIndependentPos";
+            resources.ApplyResources(this.mnuIndependentPos, "mnuIndependentPos");
+            this.mnuIndependentPos.Click += new System.EventHandler(this.mnuIndependentPos_Click);
             // 
             // lstEvents
             // 
@@ -85,6 +93,7 @@ namespace ApiCalviRen
         private System.Windows.Forms.MenuStrip mnuMain;
         private System.Windows.Forms.ToolStripMenuItem mnuWindows;
         private System.Windows.Forms.ToolStripMenuItem mnuSetup;
+        private System.Windows.Forms.ToolStripMenuItem mnuIndependentPos;
         private System.Windows.Forms.ListBox lstEvents;
         private System.Windows.Forms.Label lblEvents;
         private System.Windows.Forms.Label lblConnection;

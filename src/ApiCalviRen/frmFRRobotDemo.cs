@@ -16,6 +16,7 @@ namespace ApiCalviRen
         public string mstrRNPath;
         private FRRobotDemo FRRobotDemo;
         frmSetup frmSetup;
+        private frmIndependentPos frmIndependentPos;
 
         public frmFRRobotDemo()
         {
@@ -105,6 +106,20 @@ namespace ApiCalviRen
             this.frmSetup.MdiParent = this;
             this.frmSetup.Show();
             this.frmSetup.Activate();
+        }
+
+        /// <summary>
+        /// Opens the independent positions window, or brings the open one to the front.
+        /// </summary>
+        private void mnuIndependentPos_Click(object sender, EventArgs e)
+        {
+            if (this.frmIndependentPos == null || this.frmIndependentPos.IsDisposed)
+            {
+                this.frmIndependentPos = new frmIndependentPos();
+            }
+            this.frmIndependentPos.MdiParent = this;
+            this.frmIndependentPos.Show();
+            this.frmIndependentPos.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)
