@@ -15,6 +15,7 @@ namespace ApiCalviRen
         public string mstrHostName;
         public string mstrRNPath;
         private FRRobotDemo FRRobotDemo;
+        private frmPacketEvents frmPacketEvents;
 
         public frmFRRobotDemo()
         {
@@ -93,6 +94,18 @@ namespace ApiCalviRen
             }
             lstEvents.Items.Add(DateTime.Now.ToString("HH:mm:ss") + "  " + strEvent);
             lstEvents.TopIndex = lstEvents.Items.Count - 1;
+        }
+
+        private void mnuPacketEvents_Click(object sender, EventArgs e)
+        {
+            // The packet events window is reused unless it was closed.
+            if (this.frmPacketEvents == null || this.frmPacketEvents.IsDisposed)
+            {
+                this.frmPacketEvents = new frmPacketEvents();
+            }
+            this.frmPacketEvents.MdiParent = this;
+            this.frmPacketEvents.Show();
+            this.frmPacketEvents.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)

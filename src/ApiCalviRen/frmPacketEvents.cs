@@ -1,3 +1,4 @@
+using ApiCalviRen.Properties;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -27,6 +28,50 @@ namespace ApiCalviRen
 		{
 			txtBody.Text = string.Empty;
 			lsbDecodedBody.Items.Clear();
+		}
+		
+		private void cmdStartStop_Click(System.Object sender, System.EventArgs e)
+		{
+			if (mobjPacketEvent == null)
+			{
+				// An empty trigger leaves its code out (Missing), so any code matches.
+				short intSubSystemCode = 0;
+				short intRequestCode = 0;
+				if ((txtSubSystemCodeTrig.Text != string.Empty && !short.TryParse(txtSubSystemCodeTrig.Text, out intSubSystemCode))
+					|| (txtRequestCodeTrig.Text != string.Empty && !short.TryParse(txtRequestCodeTrig.Text, out intRequestCode)))
+				{
+					MessageBox.Show(Resources.IDS_PACKET_INV_TRIGGER, this.Text);
+					return;
+				}
+				try
+				{
+					mobjPacketEvent = FRRobotDemo.gobjRobot.CreatePacketEvent(
+						txtSubSystemCodeTrig.Text == string.Empty ? Type.Missing : (object)intSubSystemCode,
+						txtRequestCodeTrig.Text == string.Empty ? Type.Missing : (object)intRequestCode,
+						Type.Missing);
+					mobjPacketEvent.Receive += mobjPacketEvent_Receive;
+					cmdStartStop.Text = "Stop";
+				}
+				catch (Exception ex)
+				{
+					MessageBox.Show(ex.Message, "cmdStartStop_Click");
+				}
+			}
+			else
+			{
+				mobjPacketEvent.Receive -= mobjPacketEvent_Receive;
+				mobjPacketEvent = null;
+				cmdStartStop.Text = "Start";
+			}
+		}
+		
+		private void frmPacketEvents_FormClosed(System.Object sender, System.Windows.Forms.FormClosedEventArgs e)
+		{
+			if (mobjPacketEvent != null)
+			{
+				mobjPacketEvent.Receive -= mobjPacketEvent_Receive;
+				mobjPacketEvent = null;
+			}
 		}
 		
 		private void mobjPacketEvent_Receive(ref FRRobot.FRCPacket vobjPacket)

@@ -157,7 +157,14 @@ public class FRCRobotClass : FRCRobot
 
 	public FRCPipes Pipes => throw NotModelled();
 
-	public FRCPacketEvent CreatePacketEvent(object SubSystemCode, object RequestCode, object PacketID) => throw NotModelled();
+	/// <summary>
+	/// Watches the packets with these codes, Missing for any; PacketID is not modelled.
+	/// </summary>
+	public FRCPacketEvent CreatePacketEvent(object SubSystemCode, object RequestCode, object PacketID)
+	{
+		CheckConnected();
+		return new FRCPacketEventClass(this, SubSystemCode, RequestCode);
+	}
 
 	public FRCScatteredAccess CreateScatteredAccess(params object[] ObjectList) => throw NotModelled();
 
@@ -195,8 +202,18 @@ public class FRCRobotClass : FRCRobot
 	}
 
 	/// <summary>
+	/// Raised, on the thread that emits it, with each packet the controller emits.
+	/// </summary>
+	internal event Action<FRCPacketClass> PacketEmitted;
+
+	internal void Emit(FRCPacketClass Packet)
+	{
+		PacketEmitted?.Invoke(Packet);
+	}
+
+	/// <summary>
 	/// Starts moving a group towards Target on a worker thread; a new motion of the group
-	/// replaces the one under way.
+	/// replaces the one under way. The motion emits a packet as it starts and as it arrives.
 	/// </summary>
 	internal void Moveto(short GroupNum, double[] Target)
 	{
@@ -205,6 +222,7 @@ public class FRCRobotClass : FRCRobot
 		int id;
 		lock (mobjLock)
 			id = ++mintMotionId[GroupNum - 1];
+		Emit(FRCPacketClass.Motion(FRCPacketClass.RQC_START, GroupNum, target));
 		var thread = new Thread(() =>
 		{
 			while (true)
@@ -228,7 +246,11 @@ public class FRCRobotClass : FRCRobot
 						}
 					}
 					if (arrived)
+					{
+						// Emitted under the lock, so whoever waits for the arrival sees it after.
+						Emit(FRCPacketClass.Motion(FRCPacketClass.RQC_END, GroupNum, target));
 						return;
+					}
 				}
 				Thread.Sleep(MOTION_STEP_MS);
 			}

@@ -8,7 +8,8 @@ namespace FRRobot;
 /// <summary>
 /// A task running one program on a worker thread. For a TP program each line moves the robot to
 /// the next position and waits for it to arrive; Pause holds the robot, Continue goes on, from a
-/// given line and in a given direction, and Abort ends the task.
+/// given line and in a given direction, and Abort ends the task. The task emits a packet as it
+/// starts and as it ends.
 /// </summary>
 internal class FRCTaskClass : FRCTask
 {
@@ -39,6 +40,7 @@ internal class FRCTaskClass : FRCTask
 			this.StepType = (FREStepTypeConstants)Convert.ToInt32(s);
 		SetDirection(Direction);
 		mobjTasks.Changed(FREStatusTypeConstants.frStatusTypeAll, this);
+		mobjTasks.Robot.Emit(FRCPacketClass.Task(FRCPacketClass.RQC_START, TaskNum, Name));
 		new Thread(Execute) { IsBackground = true }.Start();
 	}
 
@@ -95,6 +97,7 @@ internal class FRCTaskClass : FRCTask
 		}
 		SetStatus(FRETaskStatusConstants.frStatusAborted);
 		mobjTasks.Remove(this);
+		mobjTasks.Robot.Emit(FRCPacketClass.Task(FRCPacketClass.RQC_END, TaskNum, Name));
 	}
 
 	public void Abort(object Force, object Cancel)
