@@ -22,6 +22,7 @@ namespace ApiCalviRen
             this.mnuWindows = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSetup = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuIndependentPos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPacketEvents = new System.Windows.Forms.ToolStripMenuItem();
             this.lstEvents = new System.Windows.Forms.ListBox();
             this.lblEvents = new System.Windows.Forms.Label();
             this.lblConnection = new System.Windows.Forms.Label();
@@ -39,7 +40,8 @@ namespace ApiCalviRen
             // 
             this.mnuWindows.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuSetup,
-            this.mnuIndependentPos});
+            this.mnuIndependentPos,
+            this.mnuPacketEvents});
             this.mnuWindows.Name = "mnuWindows";
             resources.ApplyResources(this.mnuWindows, "mnuWindows");
             // 
@@ -54,6 +56,12 @@ namespace ApiCalviRen
             this.mnuIndependentPos.Name = "mnuIndependentPos";
             resources.ApplyResources(this.mnuIndependentPos, "mnuIndependentPos");
             this.mnuIndependentPos.Click += new System.EventHandler(this.mnuIndependentPos_Click);
+            // 
+            // mnuPacketEvents
+            // 
+            this.mnuPacketEvents.Name = "mnuPacketEvents";
+            resources.ApplyResources(this.mnuPacketEvents, "mnuPacketEvents");
+            this.mnuPacketEvents.Click += new System.EventHandler(this.mnuPacketEvents_Click);
             // 
             // lstEvents
             // 
@@ -94,6 +102,7 @@ namespace ApiCalviRen
         private System.Windows.Forms.ToolStripMenuItem mnuWindows;
         private System.Windows.Forms.ToolStripMenuItem mnuSetup;
         private System.Windows.Forms.ToolStripMenuItem mnuIndependentPos;
+        private System.Windows.Forms.ToolStripMenuItem mnuPacketEvents;
         private System.Windows.Forms.ListBox lstEvents;
         private System.Windows.Forms.Label lblEvents;
         private System.Windows.Forms.Label lblConnection;

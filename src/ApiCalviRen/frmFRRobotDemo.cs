@@ -17,6 +17,7 @@ namespace ApiCalviRen
         private FRRobotDemo FRRobotDemo;
         frmSetup frmSetup;
         private frmIndependentPos frmIndependentPos;
+        private frmPacketEvents frmPacketEvents;
 
         public frmFRRobotDemo()
         {
@@ -120,6 +121,18 @@ namespace ApiCalviRen
             this.frmIndependentPos.MdiParent = this;
             this.frmIndependentPos.Show();
             this.frmIndependentPos.Activate();
+        }
+
+        private void mnuPacketEvents_Click(object sender, EventArgs e)
+        {
+            // The packet events window is reused unless it was closed.
+            if (this.frmPacketEvents == null || this.frmPacketEvents.IsDisposed)
+            {
+                this.frmPacketEvents = new frmPacketEvents();
+            }
+            this.frmPacketEvents.MdiParent = this;
+            this.frmPacketEvents.Show();
+            this.frmPacketEvents.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)
