@@ -22,6 +22,8 @@ namespace ApiCalviRen
             this.mnuWindows = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPrograms = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuSetup = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuIndependentPos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPacketEvents = new System.Windows.Forms.ToolStripMenuItem();
             this.lstEvents = new System.Windows.Forms.ListBox();
             this.lblEvents = new System.Windows.Forms.Label();
             this.lblConnection = new System.Windows.Forms.Label();
@@ -39,7 +41,9 @@ namespace ApiCalviRen
             // 
             this.mnuWindows.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuPrograms,
-            this.mnuSetup});
+            this.mnuSetup,
+            this.mnuIndependentPos,
+            this.mnuPacketEvents});
             this.mnuWindows.Name = "mnuWindows";
             resources.ApplyResources(this.mnuWindows, "mnuWindows");
             // 
@@ -54,6 +58,18 @@ namespace ApiCalviRen
             this.mnuSetup.Name = "mnuSetup";
             resources.ApplyResources(this.mnuSetup, "mnuSetup");
             this.mnuSetup.Click += new System.EventHandler(this.mnuSetup_Click);
+            // 
+            // mnuIndependentPos
+            // 
+            this.mnuIndependentPos.Name = "mnuIndependentPos";
+            resources.ApplyResources(this.mnuIndependentPos, "mnuIndependentPos");
+            this.mnuIndependentPos.Click += new System.EventHandler(this.mnuIndependentPos_Click);
+            // 
+            // mnuPacketEvents
+            // 
+            this.mnuPacketEvents.Name = "mnuPacketEvents";
+            resources.ApplyResources(this.mnuPacketEvents, "mnuPacketEvents");
+            this.mnuPacketEvents.Click += new System.EventHandler(this.mnuPacketEvents_Click);
             // 
             // lstEvents
             // 
@@ -94,6 +110,8 @@ namespace ApiCalviRen
         private System.Windows.Forms.ToolStripMenuItem mnuWindows;
         private System.Windows.Forms.ToolStripMenuItem mnuPrograms;
         private System.Windows.Forms.ToolStripMenuItem mnuSetup;
+        private System.Windows.Forms.ToolStripMenuItem mnuIndependentPos;
+        private System.Windows.Forms.ToolStripMenuItem mnuPacketEvents;
         private System.Windows.Forms.ListBox lstEvents;
         private System.Windows.Forms.Label lblEvents;
         private System.Windows.Forms.Label lblConnection;

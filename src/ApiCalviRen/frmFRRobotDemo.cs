@@ -17,6 +17,8 @@ namespace ApiCalviRen
         private FRRobotDemo FRRobotDemo;
         private frmPrograms frmPrograms;
         frmSetup frmSetup;
+        private frmIndependentPos frmIndependentPos;
+        private frmPacketEvents frmPacketEvents;
 
         public frmFRRobotDemo()
         {
@@ -120,6 +122,32 @@ namespace ApiCalviRen
             this.frmSetup.MdiParent = this;
             this.frmSetup.Show();
             this.frmSetup.Activate();
+        }
+
+        /// <summary>
+        /// Opens the independent positions window, or brings the open one to the front.
+        /// </summary>
+        private void mnuIndependentPos_Click(object sender, EventArgs e)
+        {
+            if (this.frmIndependentPos == null || this.frmIndependentPos.IsDisposed)
+            {
+                this.frmIndependentPos = new frmIndependentPos();
+            }
+            this.frmIndependentPos.MdiParent = this;
+            this.frmIndependentPos.Show();
+            this.frmIndependentPos.Activate();
+        }
+
+        private void mnuPacketEvents_Click(object sender, EventArgs e)
+        {
+            // The packet events window is reused unless it was closed.
+            if (this.frmPacketEvents == null || this.frmPacketEvents.IsDisposed)
+            {
+                this.frmPacketEvents = new frmPacketEvents();
+            }
+            this.frmPacketEvents.MdiParent = this;
+            this.frmPacketEvents.Show();
+            this.frmPacketEvents.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)
