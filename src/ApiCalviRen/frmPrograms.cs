@@ -899,7 +899,7 @@ namespace ApiCalviRen
                 frmAsk.MinimizeBox = false;
                 frmAsk.MaximizeBox = false;
                 frmAsk.ShowInTaskbar = false;
-                frmAsk.StartPosition = FormStartPosition.CenterParent;
+                frmAsk.StartPosition = FormStartPosition.CenterScreen;
                 frmAsk.Controls.AddRange(new Control[] { lblPrompt, txtName, cmdOK, cmdCancel });
                 frmAsk.AcceptButton = cmdOK;
                 frmAsk.CancelButton = cmdCancel;

@@ -69,11 +69,12 @@ internal class FRCProgramClass : FRCProgram
 
 	/// <summary>
 	/// Writes the program into the controller's folder as FileName; the standard option refuses
-	/// to overwrite a file.
+	/// to overwrite a file. File names are not case sensitive on the controller.
 	/// </summary>
 	public void Save(string FileName, object Option, object SaveClass)
 	{
-		string path = Path.Combine(mobjRobot.Folder, Path.GetFileName(FileName));
+		string path = Directory.GetFiles(mobjRobot.Folder).FirstOrDefault(f => string.Equals(Path.GetFileName(f), Path.GetFileName(FileName), StringComparison.OrdinalIgnoreCase))
+			?? Path.Combine(mobjRobot.Folder, Path.GetFileName(FileName));
 		if (File.Exists(path) && !(Option is FRESaveOptionConstants option && option == FRESaveOptionConstants.frOverwriteSave))
 			throw new IOException("File already exists: " + Path.GetFileName(FileName));
 		ProgramFile.Write(this, path);

@@ -25,17 +25,25 @@ namespace ApiCalviRen.Tests
         }
 
         /// <summary>
-        /// Runs the action, answering each message box it shows; returns their texts.
+        /// Runs the action, answering each message box it shows and handing any other dialog to
+        /// Dialog; returns the messages' texts.
         /// </summary>
-        private static List<string> Messages(Action action)
+        private static List<string> Messages(Action action, Action<Form> Dialog = null)
         {
             var texts = new List<string>();
+            var handled = new HashSet<Form>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && handled.Add(f)).ToArray())
                 {
-                    texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text == null)
+                    {
+                        Dialog(f);
+                        continue;
+                    }
+                    texts.Add((string)text.GetValue(f));
                     f.Close();
                 }
             };
@@ -91,7 +99,8 @@ namespace ApiCalviRen.Tests
             Ui.WaitFor(() => Logged(lstEvents, "AttrChange Event on Programs: PICKPART, Attr: Comment")
                 && Logged(lstEvents, "AttrChange Event on Program: PICKPART, Attr: Comment"));
             Assert.Empty(Messages(() => Ui.Call(frm, "cmdSaveProgram_Click")));
-            Assert.Contains("Comment: Pick two parts", File.ReadAllLines(Path.Combine(folder, "PICKPART.TP")));
+            string file = Assert.Single(Directory.GetFiles(folder), f => Path.GetFileName(f).StartsWith("PICKPART"));
+            Assert.Contains("Comment: Pick two parts", File.ReadAllLines(file));
 
             // The positions tab lists the positions; Moveto moves the robot there and the
             // button comes back marked as at the position.
@@ -144,6 +153,17 @@ namespace ApiCalviRen.Tests
             Ui.Call(frm, "UpdatePosList");
             tree.Nodes[1].Expand();
             Assert.Equal("G1 [Joint] = R", tree.Nodes[1].Nodes[0].Text);
+
+            // Edit opens the edit-position dialog on the group selected.
+            tree.Nodes[0].Expand();
+            tree.SelectedNode = tree.Nodes[0].Nodes[0];
+            string z = null;
+            Assert.Empty(Messages(() => Ui.Call(frm, "cmdTPPosEdit_Click"), dlg =>
+            {
+                z = Ui.Get<TextBox>(dlg, "txtValue_2").Text;
+                Ui.Call(dlg, "cmdCancel_Click");
+            }));
+            Assert.Equal("400", z);
             Ui.Get<CheckBox>(frm, "chkReadOnly").Checked = true;
             Assert.Equal("frReadAccess", P(program, "AccessMode").ToString());
         }
