@@ -15,6 +15,7 @@ namespace ApiCalviRen
         public string mstrHostName;
         public string mstrRNPath;
         private FRRobotDemo FRRobotDemo;
+        private frmTasks frmTasks;
 
         public frmFRRobotDemo()
         {
@@ -93,6 +94,20 @@ namespace ApiCalviRen
             }
             lstEvents.Items.Add(DateTime.Now.ToString("HH:mm:ss") + "  " + strEvent);
             lstEvents.TopIndex = lstEvents.Items.Count - 1;
+        }
+
+        /// <summary>
+        /// Opens the tasks window, or brings back the one already open.
+        /// </summary>
+        private void mnuTasks_Click(object sender, EventArgs e)
+        {
+            if (this.frmTasks == null || this.frmTasks.IsDisposed)
+            {
+                this.frmTasks = new frmTasks();
+            }
+            this.frmTasks.MdiParent = this;
+            this.frmTasks.Show();
+            this.frmTasks.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)

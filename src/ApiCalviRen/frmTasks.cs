@@ -14,7 +14,7 @@ namespace ApiCalviRen
         private bool mblnRefresh;
 
         //lookup tables to map combo box selections to constants
-        private FREHoldConditionConstants[] menuHoldConditionConstantLookup = new FREHoldConditionConstants[22];
+        private FREHoldConditionConstants[] menuHoldConditionConstantLookup = new FREHoldConditionConstants[23];
         /// <summary>
         /// Lengths match the item counts of the combos they serve (3, 6, 3), so any SelectedIndex
         /// is a valid index.
@@ -33,6 +33,84 @@ namespace ApiCalviRen
         #endregion constructors
 
         #region event handlers
+
+        private void frmTasks_Load(System.Object sender, System.EventArgs e)
+        {
+            try
+            {
+                mobjTasks = FRRobotDemo.gobjRobot.Tasks;
+                mobjTasks.Change += mobjTasks_Change;
+
+                // Each table holds its constants in the order of its combo's items.
+                menuHoldConditionConstantLookup[0] = FREHoldConditionConstants.frHoldAny;
+                menuHoldConditionConstantLookup[1] = FREHoldConditionConstants.frHoldChgExe;
+                menuHoldConditionConstantLookup[2] = FREHoldConditionConstants.frHoldInrPaus;
+                menuHoldConditionConstantLookup[3] = FREHoldConditionConstants.frHoldInrAbrt;
+                menuHoldConditionConstantLookup[4] = FREHoldConditionConstants.frHoldFailLk;
+                menuHoldConditionConstantLookup[5] = FREHoldConditionConstants.frHoldMoStrt;
+                menuHoldConditionConstantLookup[6] = FREHoldConditionConstants.frHoldMoDone;
+                menuHoldConditionConstantLookup[7] = FREHoldConditionConstants.frHoldUnwait;
+                menuHoldConditionConstantLookup[8] = FREHoldConditionConstants.frHoldIOPkt;
+                menuHoldConditionConstantLookup[9] = FREHoldConditionConstants.frHoldCltDone;
+                menuHoldConditionConstantLookup[10] = FREHoldConditionConstants.frHoldCanDone;
+                menuHoldConditionConstantLookup[11] = FREHoldConditionConstants.frHoldPktWt;
+                menuHoldConditionConstantLookup[12] = FREHoldConditionConstants.frHoldRlsDon;
+                menuHoldConditionConstantLookup[13] = FREHoldConditionConstants.frHoldActDon;
+                menuHoldConditionConstantLookup[14] = FREHoldConditionConstants.frHoldAMRStrt;
+                menuHoldConditionConstantLookup[15] = FREHoldConditionConstants.frHoldAMRDone;
+                menuHoldConditionConstantLookup[16] = FREHoldConditionConstants.frHoldAMRPkt;
+                menuHoldConditionConstantLookup[17] = FREHoldConditionConstants.frHoldUAMRPkt;
+                menuHoldConditionConstantLookup[18] = FREHoldConditionConstants.frHoldVBltin;
+                menuHoldConditionConstantLookup[19] = FREHoldConditionConstants.frHoldPulsDone;
+                menuHoldConditionConstantLookup[20] = FREHoldConditionConstants.frHoldNoWtDone;
+                menuHoldConditionConstantLookup[21] = FREHoldConditionConstants.frHoldUnlock;
+                menuHoldConditionConstantLookup[22] = FREHoldConditionConstants.frHoldTimeDone;
+
+                menuHoldIgnoreAbortConstantLookup[0] = FRETaskIgnoreConstants.frIgnoreAny;
+                menuHoldIgnoreAbortConstantLookup[1] = FRETaskIgnoreConstants.frIgnoreError;
+                menuHoldIgnoreAbortConstantLookup[2] = FRETaskIgnoreConstants.frIgnoreCommand;
+
+                menuHoldIgnorePauseConstantLookup[0] = FRETaskIgnoreConstants.frIgnoreAny;
+                menuHoldIgnorePauseConstantLookup[1] = FRETaskIgnoreConstants.frIgnoreError;
+                menuHoldIgnorePauseConstantLookup[2] = FRETaskIgnoreConstants.frIgnoreCommand;
+                menuHoldIgnorePauseConstantLookup[3] = FRETaskIgnoreConstants.frIgnoreTPEnable;
+                menuHoldIgnorePauseConstantLookup[4] = FRETaskIgnoreConstants.frIgnoreTPDisable;
+                menuHoldIgnorePauseConstantLookup[5] = FRETaskIgnoreConstants.frIgnoreShift;
+
+                menuExecuteConstantLookup[0] = FREExecuteConstants.frExecuteFwd;
+                menuExecuteConstantLookup[1] = FREExecuteConstants.frExecuteNormBwd;
+                menuExecuteConstantLookup[2] = FREExecuteConstants.frExecuteExtraBwd;
+
+                // The lookups above index by SelectedIndex, so every combo starts with a selection.
+                cboDirection.SelectedIndex = 0;
+                cboStepType.SelectedIndex = 0;
+                cboIgnoreAbort.SelectedIndex = 0;
+                cboIgnorePause.SelectedIndex = 0;
+                cboHoldCondition.SelectedIndex = 0;
+
+                // Change events flow only while the task list is monitored.
+                mobjTasks.StartMonitor(500);
+
+                cmdRefresh_Click(cmdRefresh, new System.EventArgs());
+            }
+            catch (Exception ex)
+            {
+                msubUnexpectedError(ex, "frmTasks_Load");
+            }
+        }
+
+        private void frmTasks_FormClosed(System.Object sender, FormClosedEventArgs e)
+        {
+            try
+            {
+                mobjTasks.StopMonitor();
+                mobjTasks.Change -= mobjTasks_Change;
+            }
+            catch (Exception ex)
+            {
+                msubUnexpectedError(ex, "frmTasks_FormClosed");
+            }
+        }
 
         private void tmrStatusLED_Tick(object sender, EventArgs e)
         {
@@ -227,10 +305,9 @@ namespace ApiCalviRen
 
                 }
 
-                if (lstTasks.SelectedIndex == -1)
+                if (lstTasks.SelectedIndex == -1 && lstTasks.Items.Count > 0)
                 {
                     // Setting this raises SelectedIndexChanged, which reloads the selected task.
-                    // On an empty list this throws and the error is reported below.
                     lstTasks.SelectedIndex = 0;
                 }
 
@@ -353,9 +430,7 @@ namespace ApiCalviRen
                 picStatusUpdate.BackColor = System.Drawing.Color.FromArgb(255, 255, 0);
                 tmrStatusLED.Enabled = true;
 
-                // Assumes a task is selected. With mobjSelTask null, the resulting exception is
-                // reported through msubUnexpectedError.
-                if (((vobjTask.Name.Equals(mobjSelTask.Name))))
+                if (((vobjTask.Name.Equals(mobjSelTask?.Name))))
                 {
                     // Set before the delayed refresh so that no edit made during the 3000 ms wait
                     // is written to the task. It is cleared again once the refresh reloads the
@@ -379,7 +454,7 @@ namespace ApiCalviRen
 
                 // The status panel shows whichever task changed. The continue line is only copied
                 // when that task is the selected one and it is paused.
-                if (((zobjTask.Name.Equals(mobjSelTask.Name)) && (zobjTask.Status == FRETaskStatusConstants.frStatusPaused)))
+                if (((zobjTask.Name.Equals(mobjSelTask?.Name)) && (zobjTask.Status == FRETaskStatusConstants.frStatusPaused)))
                 {
                     txtLineNumContinue.Text = txtStatusLine.Text;
                 }

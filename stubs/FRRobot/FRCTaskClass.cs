@@ -193,22 +193,26 @@ internal class FRCTaskClass : FRCTask
 
 	public bool get_IgnoreAbort(FRETaskIgnoreConstants IgnoreConstant) => mobjIgnoreAbort.Contains(IgnoreConstant);
 
-	public void set_IgnoreAbort(FRETaskIgnoreConstants IgnoreConstant, bool Ignore)
-	{
-		if (Ignore)
-			mobjIgnoreAbort.Add(IgnoreConstant);
-		else
-			mobjIgnoreAbort.Remove(IgnoreConstant);
-	}
+	public void set_IgnoreAbort(FRETaskIgnoreConstants IgnoreConstant, bool Ignore) => SetIgnore(mobjIgnoreAbort, IgnoreConstant, Ignore);
 
 	public bool get_IgnorePause(FRETaskIgnoreConstants IgnoreConstant) => mobjIgnorePause.Contains(IgnoreConstant);
 
-	public void set_IgnorePause(FRETaskIgnoreConstants IgnoreConstant, bool Ignore)
+	public void set_IgnorePause(FRETaskIgnoreConstants IgnoreConstant, bool Ignore) => SetIgnore(mobjIgnorePause, IgnoreConstant, Ignore);
+
+	/// <summary>
+	/// Sets or clears one condition; frIgnoreAny sets or clears every condition.
+	/// </summary>
+	private static void SetIgnore(HashSet<FRETaskIgnoreConstants> Ignored, FRETaskIgnoreConstants IgnoreConstant, bool Ignore)
 	{
-		if (Ignore)
-			mobjIgnorePause.Add(IgnoreConstant);
-		else
-			mobjIgnorePause.Remove(IgnoreConstant);
+		foreach (FRETaskIgnoreConstants condition in Enum.GetValues(typeof(FRETaskIgnoreConstants)))
+		{
+			if (condition != IgnoreConstant && IgnoreConstant != FRETaskIgnoreConstants.frIgnoreAny)
+				continue;
+			if (Ignore)
+				Ignored.Add(condition);
+			else
+				Ignored.Remove(condition);
+		}
 	}
 
 	/// <summary>

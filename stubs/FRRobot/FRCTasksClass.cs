@@ -55,10 +55,14 @@ internal class FRCTasksClass : FRCTasks
 			task.Abort(Type.Missing, Cancel);
 	}
 
+	/// <summary>
+	/// Pauses every running task.
+	/// </summary>
 	public void PauseAll(object Cancel)
 	{
 		foreach (FRCTaskClass task in Snapshot())
-			task.Pause(Type.Missing, Cancel);
+			if (task.Status == FRETaskStatusConstants.frStatusRunning)
+				task.Pause(Type.Missing, Cancel);
 	}
 
 	public void StartMonitor(int Interval)
