@@ -23,6 +23,7 @@ namespace ApiCalviRen
             this.mnuSetup = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuIndependentPos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPacketEvents = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuTasks = new System.Windows.Forms.ToolStripMenuItem();
             this.lstEvents = new System.Windows.Forms.ListBox();
             this.lblEvents = new System.Windows.Forms.Label();
             this.lblConnection = new System.Windows.Forms.Label();
@@ -41,7 +42,8 @@ namespace ApiCalviRen
             this.mnuWindows.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuSetup,
             this.mnuIndependentPos,
-            this.mnuPacketEvents});
+            this.mnuPacketEvents,
+            this.mnuTasks});
             this.mnuWindows.Name = "mnuWindows";
             resources.ApplyResources(this.mnuWindows, "mnuWindows");
             // 
@@ -62,6 +64,12 @@ namespace ApiCalviRen
             this.mnuPacketEvents.Name = "mnuPacketEvents";
             resources.ApplyResources(this.mnuPacketEvents, "mnuPacketEvents");
             this.mnuPacketEvents.Click += new System.EventHandler(this.mnuPacketEvents_Click);
+            // 
+            // mnuTasks
+            // 
+            this.mnuTasks.Name = "mnuTasks";
+            resources.ApplyResources(this.mnuTasks, "mnuTasks");
+            this.mnuTasks.Click += new System.EventHandler(this.mnuTasks_Click);
             // 
             // lstEvents
             // 
@@ -103,6 +111,7 @@ namespace ApiCalviRen
         private System.Windows.Forms.ToolStripMenuItem mnuSetup;
         private System.Windows.Forms.ToolStripMenuItem mnuIndependentPos;
         private System.Windows.Forms.ToolStripMenuItem mnuPacketEvents;
+        private System.Windows.Forms.ToolStripMenuItem mnuTasks;
         private System.Windows.Forms.ListBox lstEvents;
         private System.Windows.Forms.Label lblEvents;
         private System.Windows.Forms.Label lblConnection;

@@ -18,6 +18,7 @@ namespace ApiCalviRen
         frmSetup frmSetup;
         private frmIndependentPos frmIndependentPos;
         private frmPacketEvents frmPacketEvents;
+        private frmTasks frmTasks;
 
         public frmFRRobotDemo()
         {
@@ -133,6 +134,20 @@ namespace ApiCalviRen
             this.frmPacketEvents.MdiParent = this;
             this.frmPacketEvents.Show();
             this.frmPacketEvents.Activate();
+        }
+
+        /// <summary>
+        /// Opens the tasks window, or brings back the one already open.
+        /// </summary>
+        private void mnuTasks_Click(object sender, EventArgs e)
+        {
+            if (this.frmTasks == null || this.frmTasks.IsDisposed)
+            {
+                this.frmTasks = new frmTasks();
+            }
+            this.frmTasks.MdiParent = this;
+            this.frmTasks.Show();
+            this.frmTasks.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)
