@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 
 namespace FRRobot;
 
@@ -15,7 +16,10 @@ internal class FRCTasksClass : FRCTasks
 	private readonly FRCRobotClass mobjRobot;
 	private readonly List<FRCTaskClass> mobjTasks = new();
 	private short mintNextTaskNum = 1;
-	private bool mblnMonitoring;
+	/// <summary>
+	/// How many windows monitor the list; each StartMonitor is ended by its own StopMonitor.
+	/// </summary>
+	private int mintMonitors;
 
 	public event ITasksEvents_ChangeEventHandler Change;
 
@@ -67,12 +71,12 @@ internal class FRCTasksClass : FRCTasks
 
 	public void StartMonitor(int Interval)
 	{
-		mblnMonitoring = true;
+		Interlocked.Increment(ref mintMonitors);
 	}
 
 	public void StopMonitor()
 	{
-		mblnMonitoring = false;
+		Interlocked.Decrement(ref mintMonitors);
 	}
 
 	/// <summary>
@@ -100,7 +104,7 @@ internal class FRCTasksClass : FRCTasks
 
 	internal void Changed(FREStatusTypeConstants ChangeType, FRCTaskClass Task)
 	{
-		if (mblnMonitoring)
+		if (mintMonitors > 0)
 			mobjRobot.Post(Change, ChangeType, Task);
 	}
 }
