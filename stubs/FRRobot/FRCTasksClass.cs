@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 
 namespace FRRobot;
 
@@ -15,6 +16,9 @@ internal class FRCTasksClass : FRCTasks
 	private readonly FRCRobotClass mobjRobot;
 	private readonly List<FRCTaskClass> mobjTasks = new();
 	private short mintNextTaskNum = 1;
+	/// <summary>
+	/// How many windows monitor the list; each StartMonitor is ended by its own StopMonitor.
+	/// </summary>
 	private int mintMonitors;
 
 	public event ITasksEvents_ChangeEventHandler Change;
@@ -55,25 +59,24 @@ internal class FRCTasksClass : FRCTasks
 			task.Abort(Type.Missing, Cancel);
 	}
 
+	/// <summary>
+	/// Pauses every running task.
+	/// </summary>
 	public void PauseAll(object Cancel)
 	{
 		foreach (FRCTaskClass task in Snapshot())
-			task.Pause(Type.Missing, Cancel);
+			if (task.Status == FRETaskStatusConstants.frStatusRunning)
+				task.Pause(Type.Missing, Cancel);
 	}
 
-	/// <summary>
-	/// Each window that monitors the list starts and stops its own monitor; changes are raised
-	/// while any monitor runs.
-	/// </summary>
 	public void StartMonitor(int Interval)
 	{
-		mintMonitors++;
+		Interlocked.Increment(ref mintMonitors);
 	}
 
 	public void StopMonitor()
 	{
-		if (mintMonitors > 0)
-			mintMonitors--;
+		Interlocked.Decrement(ref mintMonitors);
 	}
 
 	/// <summary>
