@@ -887,24 +887,7 @@ namespace ApiCalviRen
 
         static string AskName(string Prompt)
         {
-            using (Form frmAsk = new Form())
-            {
-                Label lblPrompt = new Label() { Text = Prompt, Location = new Point(12, 12), Size = new Size(316, 18) };
-                TextBox txtName = new TextBox() { Location = new Point(12, 34), Size = new Size(316, 20) };
-                Button cmdOK = new Button() { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(172, 64), Size = new Size(75, 25) };
-                Button cmdCancel = new Button() { Text = "Cancel", DialogResult = DialogResult.Cancel, Location = new Point(253, 64), Size = new Size(75, 25) };
-                frmAsk.Text = Resources.IDS_APP_NAME;
-                frmAsk.ClientSize = new Size(340, 101);
-                frmAsk.FormBorderStyle = FormBorderStyle.FixedDialog;
-                frmAsk.MinimizeBox = false;
-                frmAsk.MaximizeBox = false;
-                frmAsk.ShowInTaskbar = false;
-                frmAsk.StartPosition = FormStartPosition.CenterScreen;
-                frmAsk.Controls.AddRange(new Control[] { lblPrompt, txtName, cmdOK, cmdCancel });
-                frmAsk.AcceptButton = cmdOK;
-                frmAsk.CancelButton = cmdCancel;
-                return frmAsk.ShowDialog() == DialogResult.OK ? txtName.Text : string.Empty;
-            }
+            return Microsoft.VisualBasic.Interaction.InputBox(Prompt, Resources.IDS_APP_NAME, "", -1, -1);
         }
 
         private void cmdFindInvisible_Click(Object eventSender, System.EventArgs eventArgs)
