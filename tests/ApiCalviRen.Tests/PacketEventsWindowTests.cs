@@ -37,27 +37,7 @@ namespace ApiCalviRen.Tests
         /// <summary>
         /// Clicks Start and closes the message box it shows; returns its message, null when none.
         /// </summary>
-        private static string StartAndDismiss(frmPacketEvents frm)
-        {
-            string strMessage = null;
-            var tmr = new Timer { Interval = 100 };
-            tmr.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        tmr.Stop();
-                        strMessage = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-                        f.Close();
-                    }
-                }
-            };
-            tmr.Start();
-            Ui.Call(frm, "cmdStartStop_Click");
-            tmr.Dispose();
-            return strMessage;
-        }
+        private static string StartAndDismiss(frmPacketEvents frm) => Ui.Boxes(() => Ui.Call(frm, "cmdStartStop_Click")).Texts.FirstOrDefault();
 
         [Fact]
         public void ShowsEachPacketUntilStopped()

@@ -28,36 +28,7 @@ namespace ApiCalviRen.Tests
         /// Runs the action, answering each message box it shows and handing any other dialog to
         /// Dialog; returns the messages' texts.
         /// </summary>
-        private static List<string> Messages(Action action, Action<Form> Dialog = null)
-        {
-            var texts = new List<string>();
-            var handled = new HashSet<Form>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && handled.Add(f)).ToArray())
-                {
-                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (text == null)
-                    {
-                        Dialog(f);
-                        continue;
-                    }
-                    texts.Add((string)text.GetValue(f));
-                    f.Close();
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            return texts;
-        }
+        private static List<string> Messages(Action action, Action<Form> Dialog = null) => Ui.Boxes(action, Dialog).Texts;
 
         private static void SetInputBox(frmPrograms frm, Func<string, string> answer)
         {

@@ -88,23 +88,9 @@ namespace ApiCalviRen.Tests
             frmSetup frm = Open(frmMain);
             string file = Path.Combine(folder, "notes.txt");
             File.WriteAllText(file, "not a program");
-            string caption = null, text = null;
-            var tmrClose = new Timer { Interval = 50 };
-            tmrClose.Tick += (sender, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null)
-                    return;
-                tmrClose.Stop();
-                caption = box.Text;
-                text = (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                box.Close();
-            };
-            tmrClose.Start();
-            LoadFile(frm, file);
-            tmrClose.Stop();
-            Assert.Equal("cmdLoadFile_Click", caption);
-            Assert.Contains("notes.txt", text);
+            Ui.MessageBoxes boxes = Ui.Boxes(() => LoadFile(frm, file));
+            Assert.Equal("cmdLoadFile_Click", boxes.Captions.Single());
+            Assert.Contains("notes.txt", boxes.Texts.Single());
             frm.Close();
         }
 

@@ -58,29 +58,7 @@ namespace ApiCalviRen.Tests
         /// <summary>
         /// Runs the action while closing every message box it shows; returns their captions.
         /// </summary>
-        private static List<string> Boxes(Action action)
-        {
-            var captions = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                {
-                    captions.Add(box.Text);
-                    box.Close();
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            return captions;
-        }
+        private static List<string> Boxes(Action action) => Ui.Boxes(action).Captions;
 
         [Fact]
         public void ListsAPausesAndContinuesTheRunningTask()

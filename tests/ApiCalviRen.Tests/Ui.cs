@@ -1,6 +1,8 @@
 using FRRobot;
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -74,6 +76,53 @@ namespace ApiCalviRen.Tests
             {
                 throw ex.InnerException;
             }
+        }
+
+        /// <summary>
+        /// Closes every message box shown while it lives and keeps its caption and text; any other
+        /// modal window goes to Dialog.
+        /// </summary>
+        internal sealed class MessageBoxes : IDisposable
+        {
+            internal readonly List<string> Captions = new();
+            internal readonly List<string> Texts = new();
+            private readonly Timer mobjTimer = new() { Interval = 20 };
+            private readonly HashSet<Form> mobjSeen = new();
+
+            internal MessageBoxes(Action<Form> Dialog = null)
+            {
+                mobjTimer.Tick += (s, e) =>
+                {
+                    foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.Modal && mobjSeen.Add(f)).ToArray())
+                    {
+                        FieldInfo text = frm.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        if (text == null)
+                        {
+                            Dialog?.Invoke(frm);
+                            continue;
+                        }
+                        Captions.Add(frm.Text);
+                        Texts.Add((string)text.GetValue(frm));
+                        frm.Close();
+                    }
+                };
+                mobjTimer.Start();
+            }
+
+            public void Dispose()
+            {
+                mobjTimer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Runs the action, closing the message boxes it shows.
+        /// </summary>
+        internal static MessageBoxes Boxes(Action action, Action<Form> Dialog = null)
+        {
+            using var boxes = new MessageBoxes(Dialog);
+            action();
+            return boxes;
         }
 
         /// <summary>

@@ -15,33 +15,6 @@ namespace ApiCalviRen.Tests
     public class VarsWindowTests
     {
         /// <summary>
-        /// Closes every message box the windows show while it lives and keeps their texts.
-        /// </summary>
-        private sealed class MessageBoxes : IDisposable
-        {
-            internal readonly List<string> Texts = new();
-            private readonly Timer mobjTimer = new() { Interval = 20 };
-
-            internal MessageBoxes()
-            {
-                mobjTimer.Tick += (s, e) =>
-                {
-                    foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                    {
-                        Texts.Add((string)frm.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm));
-                        frm.Close();
-                    }
-                };
-                mobjTimer.Start();
-            }
-
-            public void Dispose()
-            {
-                mobjTimer.Dispose();
-            }
-        }
-
-        /// <summary>
         /// Opens the variables window on a program as frmPrograms does: MdiParent, Show, then
         /// SelectedProgram.
         /// </summary>
@@ -101,7 +74,7 @@ namespace ApiCalviRen.Tests
         {
             Ui.Connect(out frmFRRobotDemo frmMain);
             frmMain.Show();
-            using var boxes = new MessageBoxes();
+            using var boxes = new Ui.MessageBoxes();
             frmVars frm = Open("COUNTER");
             TreeView treVars = Ui.Get<TreeView>(frm, "treVars");
             Assert.Equal(new[] { "COUNT = 12", "RATE = 1.5", "ENABLED = True", "LABEL = Station A", "SETUP" }, treVars.Nodes.Cast<TreeNode>().Select(n => n.Text));
@@ -150,7 +123,7 @@ namespace ApiCalviRen.Tests
         {
             Ui.Connect(out frmFRRobotDemo frmMain);
             frmMain.Show();
-            using var boxes = new MessageBoxes();
+            using var boxes = new Ui.MessageBoxes();
             frmVars frm = Open("COUNTER");
             SetValue(frm, "COUNT", "many");
             Assert.Single(boxes.Texts);
@@ -170,7 +143,7 @@ namespace ApiCalviRen.Tests
         {
             Ui.Connect(out frmFRRobotDemo frmMain);
             frmMain.Show();
-            using var boxes = new MessageBoxes();
+            using var boxes = new Ui.MessageBoxes();
             frmVars frm = Open("COUNTER");
             // Another program in the open window replaces the list.
             Assert.Same(frm, Open("CELLDATA", frm));
