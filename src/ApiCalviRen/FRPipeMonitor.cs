@@ -36,6 +36,11 @@ namespace ApiCalviRen
       {
         return this.mobjPipe;
       }
+      set
+      {
+        this.mobjPipe = value;
+        this.mobjPipe.Receive += new IPipeEvents_ReceiveEventHandler(this.mobjPipe_Receive);
+      }
     }
 
     public OrderedDictionary Received
@@ -79,11 +84,11 @@ namespace ApiCalviRen
     }
 
     /// <summary>
-    /// This only drops references. A Receive call after this dereferences the null form and node
-    /// and throws.
+    /// Detaches the pipe's Receive and drops the references.
     /// </summary>
     public void Delete()
     {
+      this.mobjPipe.Receive -= new IPipeEvents_ReceiveEventHandler(this.mobjPipe_Receive);
       this.mobjPipe = (FRCPipe) null;
       this.mobjTreeNode = (TreeNode) null;
       this.mobjReceived = (OrderedDictionary) null;
@@ -116,8 +121,8 @@ namespace ApiCalviRen
           {
             try
             {
-              pipeFields = Data as IPipeFields;
-              pipeField = Data as IPipeField;
+              pipeFields = ((Array) Data).GetValue(0) as IPipeFields;
+              pipeField = ((Array) Data).GetValue(0) as IPipeField;
             }
             catch (Exception ex)
             {

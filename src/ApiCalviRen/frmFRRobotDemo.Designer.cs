@@ -20,6 +20,7 @@ namespace ApiCalviRen
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFRRobotDemo));
             this.mnuMain = new System.Windows.Forms.MenuStrip();
             this.mnuWindows = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPipes = new System.Windows.Forms.ToolStripMenuItem();
             this.lstEvents = new System.Windows.Forms.ListBox();
             this.lblEvents = new System.Windows.Forms.Label();
             this.lblConnection = new System.Windows.Forms.Label();
@@ -35,8 +36,16 @@ namespace ApiCalviRen
             // 
             // mnuWindows
             // 
+            this.mnuWindows.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuPipes});
             this.mnuWindows.Name = "mnuWindows";
             resources.ApplyResources(this.mnuWindows, "mnuWindows");
+            // 
+            // mnuPipes
+            // 
+            this.mnuPipes.Name = "mnuPipes";
+            resources.ApplyResources(this.mnuPipes, "mnuPipes");
+            this.mnuPipes.Click += new System.EventHandler(this.mnuPipes_Click);
             // 
             // lstEvents
             // 
@@ -75,6 +84,7 @@ namespace ApiCalviRen
 
         private System.Windows.Forms.MenuStrip mnuMain;
         private System.Windows.Forms.ToolStripMenuItem mnuWindows;
+        private System.Windows.Forms.ToolStripMenuItem mnuPipes;
         private System.Windows.Forms.ListBox lstEvents;
         private System.Windows.Forms.Label lblEvents;
         private System.Windows.Forms.Label lblConnection;

@@ -15,6 +15,7 @@ namespace ApiCalviRen
         public string mstrHostName;
         public string mstrRNPath;
         private FRRobotDemo FRRobotDemo;
+        private frmPipes frmPipes;
 
         public frmFRRobotDemo()
         {
@@ -93,6 +94,20 @@ namespace ApiCalviRen
             }
             lstEvents.Items.Add(DateTime.Now.ToString("HH:mm:ss") + "  " + strEvent);
             lstEvents.TopIndex = lstEvents.Items.Count - 1;
+        }
+
+        /// <summary>
+        /// Shows the pipes window, the open one if there is one.
+        /// </summary>
+        private void mnuPipes_Click(object sender, EventArgs e)
+        {
+            if (this.frmPipes == null || this.frmPipes.IsDisposed)
+            {
+                this.frmPipes = new frmPipes();
+            }
+            this.frmPipes.MdiParent = this;
+            this.frmPipes.Show();
+            this.frmPipes.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)

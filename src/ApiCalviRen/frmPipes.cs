@@ -57,7 +57,6 @@ public partial class frmPipes : Form
                         switch (cboOperand.Items[cboOperand.SelectedIndex].ToString())
                         {
                             case "=":
-                                MessageBox.Show("=");
                                 if (!vstrValue.Equals(txtFilterFieldValue.Text))
                                 {
                                     return;
@@ -65,7 +64,6 @@ public partial class frmPipes : Form
 
                                 break;
                             case "<>":
-                                MessageBox.Show("<>");
                                 if (vstrValue.Equals(txtFilterFieldValue.Text))
                                 {
                                     return;
@@ -73,7 +71,6 @@ public partial class frmPipes : Form
 
                                 break;
                             case "<":
-                                MessageBox.Show("<");
                                 // "<" keeps values that compare less than or equal to the filter
                                 // text. ">" below keeps values that compare greater than or equal.
                                 if (string.Compare(vstrValue, txtFilterFieldValue.Text) > 0)
@@ -83,7 +80,6 @@ public partial class frmPipes : Form
 
                                 break;
                             case ">":
-                                MessageBox.Show(">");
                                 if (string.Compare(vstrValue, txtFilterFieldValue.Text) < 0)
                                 {
                                     return;
@@ -160,7 +156,7 @@ public partial class frmPipes : Form
                     // Walks up the parents until a node Name is a key in Received. Then, as the
                     // recursion unwinds, it indexes one level down per node text to reach the
                     // field for objNode.
-                    objField = mobjSelectedPipeMonitor.Received[objNode.Name];
+                    objField = mobjSelectedPipeMonitor.Received[objNode.Name] ?? fobjFindFieldOfNode(objNode.Parent, objNode.Text, objField);
                 }
                 catch (Exception exception)
                 {
@@ -760,7 +756,7 @@ public partial class frmPipes : Form
                 lblConfig.Visible = false;
                 lblConfigLabel.Visible = false;
                 FRCPipePosition objPosn = mobjSelectedField.Value;
-                lblPosnIsUninit.Visible = objPosn.IsInitialized;
+                lblPosnIsUninit.Visible = !objPosn.IsInitialized;
                 lblGroup.Text = objPosn.GroupNum.ToString();
                 lblGroup.Visible = true;
                 if (optXyzWpr.Checked)
@@ -774,7 +770,7 @@ public partial class frmPipes : Form
                     lblPosn[3].Text = $"W: {vobjXyzWpr.W:N2}";
                     lblPosn[4].Text = $"P: {vobjXyzWpr.P:N2}";
                     lblPosn[5].Text = $"R: {vobjXyzWpr.R:N2}";
-                    for (short vlngPos = 1; vlngPos <= 6; vlngPos++)
+                    for (short vlngPos = 1; vlngPos <= 5; vlngPos++)
                     {
                         lblPosn[vlngPos].Visible = true;
                     }
@@ -816,17 +812,38 @@ public partial class frmPipes : Form
 
         private void frmPipes_Load(object sender, EventArgs e)
         {
+            try
+            {
+                // Watch the collection for pipes coming and going, and list the pipes already
+                // registered.
+                mobjPipes = FRRobotDemo.gobjRobot.Pipes;
+                mobjPipes.Register += mobjPipes_Register;
+                mobjPipes.Unregister += mobjPipes_Unregister;
+                foreach (FRCPipe vobjPipe in mobjPipes)
+                {
+                    msubAddPipe(vobjPipe);
+                }
+            }
+            catch (Exception exception)
+            {
+                MessageBox.Show(exception.Message, "frmPipes_Load");
+            }
         }
 
         private void frmPipes_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // The shared MainMenu.MonitoredPipes is emptied entirely, but only when the
-            // "NwObjMonitor" entry exists; that monitor is deleted first.
-            if (MainMenu.MonitoredPipes.Contains("NwObjMonitor"))
+            // Every monitor is deleted, which detaches it from its pipe, and mobjMonitoredPipes is
+            // emptied. A pipe being monitored stays monitored on the controller.
+            foreach (FRPipeMonitor vobjMonitor in mobjMonitoredPipes.Values)
             {
-                var vobjMonitor = (NWObjMonitor)MainMenu.MonitoredPipes["NwObjMonitor"];
                 vobjMonitor.Delete();
-                MainMenu.MonitoredPipes.Clear();
+            }
+            mobjMonitoredPipes.Clear();
+            // Load attached nothing when it could not reach the robot's pipes.
+            if (mobjPipes is not null)
+            {
+                mobjPipes.Register -= mobjPipes_Register;
+                mobjPipes.Unregister -= mobjPipes_Unregister;
             }
         }
     }

@@ -28,6 +28,7 @@ public class FRCRobotClass : FRCRobot
 	private int[] mintMotionId = new int[0];
 	private FRCProgramsClass mobjPrograms;
 	private FRCTasksClass mobjTasks;
+	private FRCPipesClass mobjPipes;
 	private readonly BlockingCollection<Action> mobjEvents = new();
 
 	public event IRobotEvents_DisconnectEventHandler Disconnect;
@@ -74,6 +75,7 @@ public class FRCRobotClass : FRCRobot
 		mintMotionId = new int[numGroups];
 		mobjTasks = new FRCTasksClass(this);
 		mobjPrograms = new FRCProgramsClass(this);
+		mobjPipes = new FRCPipesClass(this);
 		foreach (string file in Directory.GetFiles(Folder))
 		{
 			if (ProgramFile.KindOf(file) != null)
@@ -155,7 +157,14 @@ public class FRCRobotClass : FRCRobot
 
 	public FRCSynchData SynchData => throw NotModelled();
 
-	public FRCPipes Pipes => throw NotModelled();
+	public FRCPipes Pipes
+	{
+		get
+		{
+			CheckConnected();
+			return mobjPipes;
+		}
+	}
 
 	public FRCPacketEvent CreatePacketEvent(object SubSystemCode, object RequestCode, object PacketID) => throw NotModelled();
 
@@ -227,6 +236,7 @@ public class FRCRobotClass : FRCRobot
 							arrived = false;
 						}
 					}
+					mobjPipes.Moved(GroupNum, cur, arrived);
 					if (arrived)
 						return;
 				}
