@@ -25,6 +25,7 @@ namespace ApiCalviRen
             this.mnuIndependentPos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuPacketEvents = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuTasks = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuPipes = new System.Windows.Forms.ToolStripMenuItem();
             this.lstEvents = new System.Windows.Forms.ListBox();
             this.lblEvents = new System.Windows.Forms.Label();
             this.lblConnection = new System.Windows.Forms.Label();
@@ -45,7 +46,8 @@ namespace ApiCalviRen
             this.mnuSetup,
             this.mnuIndependentPos,
             this.mnuPacketEvents,
-            this.mnuTasks});
+            this.mnuTasks,
+            this.mnuPipes});
             this.mnuWindows.Name = "mnuWindows";
             resources.ApplyResources(this.mnuWindows, "mnuWindows");
             // 
@@ -78,6 +80,12 @@ namespace ApiCalviRen
             this.mnuTasks.Name = "mnuTasks";
             resources.ApplyResources(this.mnuTasks, "mnuTasks");
             this.mnuTasks.Click += new System.EventHandler(this.mnuTasks_Click);
+            // 
+            // mnuPipes
+            // 
+            this.mnuPipes.Name = "mnuPipes";
+            resources.ApplyResources(this.mnuPipes, "mnuPipes");
+            this.mnuPipes.Click += new System.EventHandler(this.mnuPipes_Click);
             // 
             // lstEvents
             // 
@@ -121,6 +129,7 @@ namespace ApiCalviRen
         private System.Windows.Forms.ToolStripMenuItem mnuIndependentPos;
         private System.Windows.Forms.ToolStripMenuItem mnuPacketEvents;
         private System.Windows.Forms.ToolStripMenuItem mnuTasks;
+        private System.Windows.Forms.ToolStripMenuItem mnuPipes;
         private System.Windows.Forms.ListBox lstEvents;
         private System.Windows.Forms.Label lblEvents;
         private System.Windows.Forms.Label lblConnection;

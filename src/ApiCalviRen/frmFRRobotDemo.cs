@@ -20,6 +20,7 @@ namespace ApiCalviRen
         private frmIndependentPos frmIndependentPos;
         private frmPacketEvents frmPacketEvents;
         private frmTasks frmTasks;
+        private frmPipes frmPipes;
 
         public frmFRRobotDemo()
         {
@@ -163,6 +164,19 @@ namespace ApiCalviRen
             this.frmTasks.MdiParent = this;
             this.frmTasks.Show();
             this.frmTasks.Activate();
+        }
+
+        /// Shows the pipes window, the open one if there is one.
+        /// </summary>
+        private void mnuPipes_Click(object sender, EventArgs e)
+        {
+            if (this.frmPipes == null || this.frmPipes.IsDisposed)
+            {
+                this.frmPipes = new frmPipes();
+            }
+            this.frmPipes.MdiParent = this;
+            this.frmPipes.Show();
+            this.frmPipes.Activate();
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)
