@@ -1,4 +1,3 @@
-using ApiCalviRen.Properties;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -34,20 +33,12 @@ namespace ApiCalviRen
 		{
 			if (mobjPacketEvent == null)
 			{
-				// An empty trigger leaves its code out (Missing), so any code matches.
-				short intSubSystemCode = 0;
-				short intRequestCode = 0;
-				if ((txtSubSystemCodeTrig.Text != string.Empty && !short.TryParse(txtSubSystemCodeTrig.Text, out intSubSystemCode))
-					|| (txtRequestCodeTrig.Text != string.Empty && !short.TryParse(txtRequestCodeTrig.Text, out intRequestCode)))
-				{
-					MessageBox.Show(Resources.IDS_PACKET_INV_TRIGGER, this.Text);
-					return;
-				}
 				try
 				{
+					// An empty trigger leaves its code out (Missing), so any code matches.
 					mobjPacketEvent = FRRobotDemo.gobjRobot.CreatePacketEvent(
-						txtSubSystemCodeTrig.Text == string.Empty ? Type.Missing : (object)intSubSystemCode,
-						txtRequestCodeTrig.Text == string.Empty ? Type.Missing : (object)intRequestCode,
+						txtSubSystemCodeTrig.Text == string.Empty ? Type.Missing : (object)short.Parse(txtSubSystemCodeTrig.Text),
+						txtRequestCodeTrig.Text == string.Empty ? Type.Missing : (object)short.Parse(txtRequestCodeTrig.Text),
 						Type.Missing);
 					mobjPacketEvent.Receive += mobjPacketEvent_Receive;
 					cmdStartStop.Text = "Stop";

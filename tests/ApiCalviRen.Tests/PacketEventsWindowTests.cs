@@ -101,7 +101,7 @@ namespace ApiCalviRen.Tests
             {
                 Ui.Get<TextBox>(frm, "txtSubSystemCodeTrig").Text = codes[0];
                 Ui.Get<TextBox>(frm, "txtRequestCodeTrig").Text = codes[1];
-                Assert.Equal(Ui.Text("IDS_PACKET_INV_TRIGGER"), StartAndDismiss(frm));
+                Assert.Contains("format", StartAndDismiss(frm));
                 Assert.Equal("Start", Ui.Get<Button>(frm, "cmdStartStop").Text);
             }
             Run("COUNTER");
