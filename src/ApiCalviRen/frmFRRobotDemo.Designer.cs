@@ -43,11 +43,11 @@ namespace ApiCalviRen
             // 
             this.mnuWindows.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnuPrograms,
-            this.mnuSetup,
             this.mnuIndependentPos,
-            this.mnuPacketEvents,
             this.mnuTasks,
-            this.mnuPipes});
+            this.mnuPipes,
+            this.mnuPacketEvents,
+            this.mnuSetup});
             this.mnuWindows.Name = "mnuWindows";
             resources.ApplyResources(this.mnuWindows, "mnuWindows");
             // 

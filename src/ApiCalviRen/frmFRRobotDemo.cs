@@ -16,11 +16,11 @@ namespace ApiCalviRen
         public string mstrRNPath;
         private FRRobotDemo FRRobotDemo;
         private frmPrograms frmPrograms;
-        frmSetup frmSetup;
-        private frmIndependentPos frmIndependentPos;
-        private frmPacketEvents frmPacketEvents;
         private frmTasks frmTasks;
+        private frmIndependentPos frmIndependentPos;
         private frmPipes frmPipes;
+        private frmPacketEvents frmPacketEvents;
+        private frmSetup frmSetup;
 
         public frmFRRobotDemo()
         {
@@ -102,81 +102,48 @@ namespace ApiCalviRen
         }
 
         /// <summary>
-        /// Opens the programs window, or brings back the one already open.
+        /// Shows a child window: the one given while it is open, else a new one.
         /// </summary>
+        private T ShowChild<T>(T frm) where T : Form, new()
+        {
+            if (frm == null || frm.IsDisposed)
+            {
+                frm = new T();
+            }
+            frm.MdiParent = this;
+            frm.Show();
+            frm.Activate();
+            return frm;
+        }
+
         private void mnuPrograms_Click(object sender, EventArgs e)
         {
-            if (this.frmPrograms == null || this.frmPrograms.IsDisposed)
-            {
-                this.frmPrograms = new frmPrograms();
-            }
-            this.frmPrograms.MdiParent = this;
-            this.frmPrograms.Show();
-            this.frmPrograms.Activate();
+            this.frmPrograms = ShowChild(this.frmPrograms);
         }
 
-        private void mnuSetup_Click(object sender, EventArgs e)
+        private void mnuTasks_Click(object sender, EventArgs e)
         {
-            if (this.frmSetup == null || this.frmSetup.IsDisposed)
-            {
-                this.frmSetup = new frmSetup();
-            }
-            this.frmSetup.MdiParent = this;
-            this.frmSetup.Show();
-            this.frmSetup.Activate();
+            this.frmTasks = ShowChild(this.frmTasks);
         }
 
-        /// <summary>
-        /// Opens the independent positions window, or brings the open one to the front.
-        /// </summary>
         private void mnuIndependentPos_Click(object sender, EventArgs e)
         {
-            if (this.frmIndependentPos == null || this.frmIndependentPos.IsDisposed)
-            {
-                this.frmIndependentPos = new frmIndependentPos();
-            }
-            this.frmIndependentPos.MdiParent = this;
-            this.frmIndependentPos.Show();
-            this.frmIndependentPos.Activate();
+            this.frmIndependentPos = ShowChild(this.frmIndependentPos);
+        }
+
+        private void mnuPipes_Click(object sender, EventArgs e)
+        {
+            this.frmPipes = ShowChild(this.frmPipes);
         }
 
         private void mnuPacketEvents_Click(object sender, EventArgs e)
         {
-            // The packet events window is reused unless it was closed.
-            if (this.frmPacketEvents == null || this.frmPacketEvents.IsDisposed)
-            {
-                this.frmPacketEvents = new frmPacketEvents();
-            }
-            this.frmPacketEvents.MdiParent = this;
-            this.frmPacketEvents.Show();
-            this.frmPacketEvents.Activate();
+            this.frmPacketEvents = ShowChild(this.frmPacketEvents);
         }
 
-        /// <summary>
-        /// Opens the tasks window, or brings back the one already open.
-        /// </summary>
-        private void mnuTasks_Click(object sender, EventArgs e)
+        private void mnuSetup_Click(object sender, EventArgs e)
         {
-            if (this.frmTasks == null || this.frmTasks.IsDisposed)
-            {
-                this.frmTasks = new frmTasks();
-            }
-            this.frmTasks.MdiParent = this;
-            this.frmTasks.Show();
-            this.frmTasks.Activate();
-        }
-
-        /// Shows the pipes window, the open one if there is one.
-        /// </summary>
-        private void mnuPipes_Click(object sender, EventArgs e)
-        {
-            if (this.frmPipes == null || this.frmPipes.IsDisposed)
-            {
-                this.frmPipes = new frmPipes();
-            }
-            this.frmPipes.MdiParent = this;
-            this.frmPipes.Show();
-            this.frmPipes.Activate();
+            this.frmSetup = ShowChild(this.frmSetup);
         }
 
         private void frmFRRobotDemo_FormClosing(object sender, FormClosingEventArgs e)
