@@ -49,7 +49,7 @@ internal class FRCGroupPositionClass : FRCGroupPosition
 		switch (Type)
 		{
 			case FRETypeCodeConstants.frJoint:
-				return new FRCJointClass(Values);
+				return new FRCVectorClass(Values);
 			case FRETypeCodeConstants.frXyzWpr:
 			case FRETypeCodeConstants.frExtXyzWpr:
 				return new FRCXyzWprClass(Values, Config);

@@ -4,9 +4,10 @@ using System.Collections;
 namespace FRRobot;
 
 /// <summary>
-/// A list of values, numbered from 1.
+/// A list of values, numbered from 1; as FRCJoint, a group's joint values. It reads and writes the
+/// array it is given.
 /// </summary>
-internal class FRCVectorClass : FRCVector
+internal class FRCVectorClass : FRCVector, FRCJoint
 {
 	private readonly double[] mdblValues;
 
