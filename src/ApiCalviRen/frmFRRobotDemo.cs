@@ -11,7 +11,11 @@ namespace ApiCalviRen
     /// </summary>
     public partial class frmFRRobotDemo : Form
     {
-        public static FRCRobot mobjRobot;
+        /// <summary>
+        /// The connected robot, as the windows share it: null before a connection and after
+        /// DISCONNECT.
+        /// </summary>
+        public static FRCRobot mobjRobot => FRRobotDemo.gobjRobot;
         public string mstrHostName;
         public string mstrRNPath;
         private FRRobotDemo FRRobotDemo;
@@ -60,7 +64,6 @@ namespace ApiCalviRen
             {
                 objRobot.Disconnect -= mobjRobot_Disconnect;
                 objRobot.Error -= mobjRobot_Error;
-                mobjRobot = null;
                 FRRobotDemo.gobjRobot = null;
                 lblConnection.Text = Resources.IDS_CONNECTION_FAILED;
                 this.FRRobotDemo.LogEvent(this, Resources.IDS_CONNECTION_FAILED + ": " + ex.Message);
@@ -68,7 +71,6 @@ namespace ApiCalviRen
                 RobotConsole.PrintStatus(RobotConsole.RobotCom.CONNECTION_PROBLEMS);
                 return;
             }
-            mobjRobot = objRobot;
             FRRobotDemo.gobjRobot = objRobot;
             lblConnection.Text = Resources.IDS_CONNECTED + ": " + mstrHostName;
             this.FRRobotDemo.LogEvent(this, Resources.IDS_CONNECTED + ": " + mstrHostName);

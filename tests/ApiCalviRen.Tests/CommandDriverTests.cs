@@ -33,7 +33,7 @@ namespace ApiCalviRen.Tests
         public void CommandsDriveTheControllerFromConnectToQuit()
         {
             string[] lines = Run("CONNECT localhost\nMOVJ 10 20 30 40 50 60\nCJNT\nRUNPROG 0 PICKPART\nCJNT\n" +
-                "RUNPROG 0 CELLDATA\nSTATUS\nDISCONNECT\nSTATUS\nGUI\nNOGUI\nQUIT\n");
+                "RUNPROG 0 CELLDATA\nSTATUS\nDISCONNECT\nSTATUS\nCJNT\nGUI\nNOGUI\nQUIT\n");
             // MOVJ streams the joints while the robot moves and ends with the target.
             string[] moving = lines.Where(l => l.StartsWith("JNTS_MOVING")).ToArray();
             Assert.True(moving.Length > 2);
@@ -50,6 +50,7 @@ namespace ApiCalviRen.Tests
                 "SMS:Working...", "SMS:Ready",
                 "SMS:Working...", "SMS:Disconnected",
                 "SMS:Working...", "SMS:Disconnected",
+                "SMS:Working...", "SMS:Not connected",
                 "SMS:Working...", "SMS:Showing graphical user interface window...",
                 "SMS:Working...", "SMS:Hiding graphical user interface window...",
                 "SMS:Working...", "SMS:Closing",
