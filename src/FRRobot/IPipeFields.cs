@@ -9,5 +9,4 @@ public interface IPipeFields : IRobotObject, IEnumerable
 	string FieldName { get; }
 	string FullName { get; }
 	object this[object Name] { get; }
-	short Count { get; }
 }

@@ -23,8 +23,6 @@ internal class FRCPipeFieldsClass : FRCPipeFields
 
 	public string FullName { get; }
 
-	public short Count => (short)mobjFields.Length;
-
 	public object this[object Name] => mobjFields.FirstOrDefault(f => string.Equals(f.FieldName, (string)Name, StringComparison.OrdinalIgnoreCase))
 		?? throw new ArgumentException("Field " + Name + " does not exist");
 
