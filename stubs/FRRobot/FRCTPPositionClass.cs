@@ -68,10 +68,14 @@ internal class FRCTPPositionClass : FRCTPPosition
 
 	public bool this[short GroupNum] => Groups.Any(g => g.GroupNum == GroupNum);
 
+	/// <summary>
+	/// A group outside the program's group mask is not kept in the position: it reads as
+	/// uninitialized.
+	/// </summary>
 	public FRCGroupPosition get_Group(short GroupNum)
 	{
 		if (!mobjProgram[GroupNum] && !this[GroupNum])
-			throw new ArgumentException("Group " + GroupNum + " is not in the program's group mask");
+			return new FRCGroupPositionClass(mobjProgram.Robot, GroupNum, Id, null);
 		return GroupOf(GroupNum);
 	}
 

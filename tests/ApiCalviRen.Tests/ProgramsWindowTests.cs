@@ -140,6 +140,22 @@ namespace ApiCalviRen.Tests
         }
 
         [Fact]
+        public void OnTwoGroupsAPositionShowsTheGroupOutsideItsMaskUninitialized()
+        {
+            string folder = Ui.Connect(out frmFRRobotDemo frmMain);
+            File.WriteAllText(Path.Combine(folder, "settings.txt"), "Groups: 2\n");
+            frmMain.InitiateConnection();
+            frmMain.Show();
+            Ui.Call(frmMain, "mnuPrograms_Click");
+            frmPrograms frm = Ui.Get<frmPrograms>(frmMain, "frmPrograms");
+            Pick(frm, "HOMEPOS");
+            Ui.Get<TabControl>(frm, "tabProgram").SelectedIndex = 1;
+            TreeView tree = Ui.Get<TreeView>(frm, "treeTPPos");
+            tree.Nodes[0].Expand();
+            Assert.Equal(new[] { "G1 [Joint] = R", "G2 = *" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+        }
+
+        [Fact]
         public void InvisibleProgramsLeaveTheListAndAreFoundByName()
         {
             frmPrograms frm = Open(out ListBox lstEvents, out _);
