@@ -758,6 +758,7 @@ namespace ApiCalviRen
                     objProgram = (FRCProgram)mobjPrograms[strName, System.Type.Missing, FREAccessModeConstants.frReadWriteAccess, FRERejectModeConstants.frNoReject];
                 }
                 DetachProgram();
+                treeTPPos.SelectedNode = null;
                 treeTPPos.Nodes.Clear();
                 mobjSelectedNode = null;
 
@@ -1722,7 +1723,7 @@ namespace ApiCalviRen
         /// <summary>
         /// Rebuilds the positions tree: one root node a position, "[id]" or "[id:comment]" with
         /// "@" while the robot stands at it, and an ExpandMe child that treeTPPos_AfterExpand
-        /// replaces with the groups. The root node selected before is selected again.
+        /// replaces with the groups. The position selected before is selected again.
         /// </summary>
         public void UpdatePosList()
         {
@@ -1732,6 +1733,13 @@ namespace ApiCalviRen
 
             try
             {
+                // A group's node is not rebuilt, so its position's node is selected again.
+                if (mobjSelectedNode != null && mobjSelectedNode.Parent != null)
+                {
+                    nodePosition = mobjSelectedNode.Parent.Index;
+                }
+                // Unselected first, so clearing the tree selects no other node on the way.
+                treeTPPos.SelectedNode = null;
                 treeTPPos.Nodes.Clear();
                 if (mobjPositions != null)
                 {

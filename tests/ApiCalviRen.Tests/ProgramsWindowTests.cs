@@ -122,6 +122,7 @@ namespace ApiCalviRen.Tests
             Assert.Equal("frReadWriteAccess", P(program, "AccessMode").ToString());
             Assert.Empty(Messages(() => { Ui.Call(frm, "cmdTPPosRecord_Click"); Ui.Call(frm, "cmdUpdateTPPos_Click"); }));
             Ui.Call(frm, "UpdatePosList");
+            Assert.Same(tree.Nodes[1], tree.SelectedNode);
             tree.Nodes[1].Expand();
             Assert.Equal("G1 [Joint] = R", tree.Nodes[1].Nodes[0].Text);
 
@@ -137,6 +138,15 @@ namespace ApiCalviRen.Tests
             Assert.Equal("400", z);
             Ui.Get<CheckBox>(frm, "chkReadOnly").Checked = true;
             Assert.Equal("frReadAccess", P(program, "AccessMode").ToString());
+
+            // Another program picked while a position is selected replaces the tree; a rebuild
+            // selects the same position again.
+            tree.SelectedNode = tree.Nodes[0];
+            Assert.Empty(Messages(() => Pick(frm, "PICKPART")));
+            Assert.Equal(new[] { "[1:Approach]", "[2:Pick]", "[3]" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            tree.SelectedNode = tree.Nodes[1];
+            Ui.Call(frm, "UpdatePosList");
+            Assert.Same(tree.Nodes[1], tree.SelectedNode);
         }
 
         [Fact]
