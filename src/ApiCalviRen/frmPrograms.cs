@@ -1260,10 +1260,9 @@ namespace ApiCalviRen
             if (pnode.FirstNode.Text.Equals("ExpandMe"))
             {
                 pnode.Nodes.Clear();
-                // The node's position in the tree, counted from 1, is used as the index (second
-                // argument) into mobjPositions. The tree order must therefore match the
-                // collection order.
-                int positionId = pnode.Index + 1;
+                // The node's position in the tree is used as the index (second argument) into
+                // mobjPositions. The tree order must therefore match the collection order.
+                int positionId = pnode.Index;
                 FRCTPPosition p = (FRCTPPosition)mobjPositions[(object)System.Type.Missing, (object)positionId];
                 // mintGrpNum is borrowed as the loop bound here. treeTPPos_AfterSelect sets it
                 // back to 0 or a group number on the next selection.

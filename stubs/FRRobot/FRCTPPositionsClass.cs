@@ -6,7 +6,7 @@ using System.Linq;
 namespace FRRobot;
 
 /// <summary>
-/// The positions of a TP program, by id or by index from 1.
+/// The positions of a TP program, by id or by index from 0.
 /// </summary>
 internal class FRCTPPositionsClass : FRCTPPositions
 {
@@ -39,9 +39,9 @@ internal class FRCTPPositionsClass : FRCTPPositions
 				return mobjProgram.PositionList.FirstOrDefault(p => p.Id == Convert.ToInt32(Id))
 					?? throw new ArgumentException("Position P[" + Id + "] does not exist");
 			int index = Convert.ToInt32(Index);
-			if (index < 1 || index > mobjProgram.PositionList.Count)
+			if (index < 0 || index >= mobjProgram.PositionList.Count)
 				throw new ArgumentException("Position index " + index + " is out of range");
-			return mobjProgram.PositionList[index - 1];
+			return mobjProgram.PositionList[index];
 		}
 	}
 
