@@ -13,30 +13,17 @@ namespace ApiCalviRen.Tests
     public class PipesWindowTests
     {
         /// <summary>
-        /// The captions of the message boxes the window showed; each was closed at once, so that
-        /// the test fails instead of waiting for a click.
+        /// Closes the message boxes the window shows at once, so that the test fails instead of
+        /// waiting for a click.
         /// </summary>
-        private readonly List<string> mobjMessageBoxes = new();
-        private Timer mtmrMessageBoxes;
+        private Ui.MessageBoxes mobjBoxes;
 
         /// <summary>
         /// Opens the pipes window as its menu item does and selects the joint-angle pipe.
         /// </summary>
         private frmPipes Open(frmFRRobotDemo frmMain, out TreeNode objPipeNode)
         {
-            if (mtmrMessageBoxes == null)
-            {
-                mtmrMessageBoxes = new Timer { Interval = 50 };
-                mtmrMessageBoxes.Tick += (sender, e) =>
-                {
-                    foreach (Form frmBox in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                    {
-                        mobjMessageBoxes.Add(frmBox.Text);
-                        frmBox.Close();
-                    }
-                };
-                mtmrMessageBoxes.Start();
-            }
+            mobjBoxes ??= new Ui.MessageBoxes();
             frmMain.Show();
             Ui.Call(frmMain, "mnuPipes_Click");
             frmPipes frm = Ui.Get<frmPipes>(frmMain, "frmPipes");
@@ -53,8 +40,8 @@ namespace ApiCalviRen.Tests
         private void Close(frmPipes frm)
         {
             frm.Close();
-            mtmrMessageBoxes.Dispose();
-            Assert.Empty(mobjMessageBoxes);
+            mobjBoxes.Dispose();
+            Assert.Empty(mobjBoxes.Captions);
         }
 
         /// <summary>

@@ -93,16 +93,22 @@ namespace ApiCalviRen.Tests
             {
                 mobjTimer.Tick += (s, e) =>
                 {
-                    foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.Modal && mobjSeen.Add(f)).ToArray())
+                    foreach (Form frm in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
                     {
                         FieldInfo text = frm.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        bool blnNew = mobjSeen.Add(frm);
                         if (text == null)
                         {
-                            Dialog?.Invoke(frm);
+                            if (blnNew)
+                                Dialog?.Invoke(frm);
                             continue;
                         }
-                        Captions.Add(frm.Text);
-                        Texts.Add((string)text.GetValue(frm));
+                        if (blnNew)
+                        {
+                            Captions.Add(frm.Text);
+                            Texts.Add((string)text.GetValue(frm));
+                        }
+                        // Closed on each tick until it is gone: a box not yet shown stays open.
                         frm.Close();
                     }
                 };
