@@ -42,10 +42,17 @@ internal class FRCProgramsClass : FRCPrograms
 	}
 
 	/// <summary>
-	/// Adds a program, or replaces the one of the same name.
+	/// Adds a program, or replaces the one of the same name; variables only (.vr) of a KAREL
+	/// program become that program's variables. Returns the program kept.
 	/// </summary>
-	internal void Add(FRCProgramClass Program)
+	internal FRCProgramClass Add(FRCProgramClass Program)
 	{
+		if (Find(Program.Name) is FRCKARELProgramClass karel && Program.ProgramType == FREProgramTypeConstants.frVRProgramType)
+		{
+			karel.VariableCells.Clear();
+			karel.VariableCells.AddRange(Program.VariableCells);
+			return karel;
+		}
 		lock (mobjPrograms)
 		{
 			mobjPrograms.RemoveAll(p => string.Equals(p.Name, Program.Name, StringComparison.OrdinalIgnoreCase));
@@ -53,6 +60,7 @@ internal class FRCProgramsClass : FRCPrograms
 		}
 		if (mstrSelected.Length == 0 && Program is FRCTPProgramClass)
 			mstrSelected = Program.Name;
+		return Program;
 	}
 
 	/// <summary>

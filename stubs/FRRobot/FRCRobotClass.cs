@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Threading;
 
@@ -76,7 +77,8 @@ public class FRCRobotClass : FRCRobot
 		mobjTasks = new FRCTasksClass(this);
 		mobjPrograms = new FRCProgramsClass(this);
 		mobjPipes = new FRCPipesClass(this);
-		foreach (string file in Directory.GetFiles(Folder))
+		// Variables files last, so that those of a KAREL program join it.
+		foreach (string file in Directory.GetFiles(Folder).OrderBy(f => ProgramFile.KindOf(f) == FREProgramTypeConstants.frVRProgramType))
 		{
 			if (ProgramFile.KindOf(file) != null)
 				mobjPrograms.Add(ProgramFile.Read(this, file));
@@ -145,8 +147,7 @@ public class FRCRobotClass : FRCRobot
 		CheckConnected();
 		if (ProgramFile.KindOf(FileName) == null)
 			throw new ArgumentException("Not a program file: " + Path.GetFileName(FileName));
-		FRCProgramClass program = ProgramFile.Read(this, FileName);
-		mobjPrograms.Add(program);
+		FRCProgramClass program = mobjPrograms.Add(ProgramFile.Read(this, FileName));
 		mobjPrograms.RaiseCreate(program);
 		mobjPrograms.RaiseRefreshVars(program);
 	}
