@@ -15,8 +15,6 @@ internal class FRCKARELProgramClass : FRCProgramClass, FRCKARELProgram
 
 	internal override FREProgramTypeConstants ProgramType => FREProgramTypeConstants.frKarelProgramType;
 
-	internal override string Extension => ".pc";
-
 	public FRETPSubTypeConstants SubType => FRETPSubTypeConstants.frNoneTPSubType;
 
 	public void Run(object StepType, object LineNum, object Direction)

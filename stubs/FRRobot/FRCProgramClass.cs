@@ -35,8 +35,6 @@ internal class FRCProgramClass : FRCProgram
 
 	internal virtual FREProgramTypeConstants ProgramType => FREProgramTypeConstants.frVRProgramType;
 
-	internal virtual string Extension => ".vr";
-
 	public string Name { get; }
 
 	public FRCVars Variables => new FRCVarsClass(this, "");

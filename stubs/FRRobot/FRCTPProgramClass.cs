@@ -31,8 +31,6 @@ internal class FRCTPProgramClass : FRCProgramClass, FRCTPProgram
 
 	internal override FREProgramTypeConstants ProgramType => FREProgramTypeConstants.frTPProgramType;
 
-	internal override string Extension => ".tp";
-
 	event ITPProgramEvents_AttrChangeEventHandler FRCTPProgram.AttrChange { add => mobjTPAttrChange += value; remove => mobjTPAttrChange -= value; }
 	event ITPProgramEvents_DeleteEventHandler FRCTPProgram.Delete { add => mobjTPDelete += value; remove => mobjTPDelete -= value; }
 	event ITPProgramEvents_SubTypeChangeEventHandler FRCTPProgram.SubTypeChange { add => mobjTPSubTypeChange += value; remove => mobjTPSubTypeChange -= value; }
@@ -135,8 +133,6 @@ internal class FRCTPProgramClass : FRCProgramClass, FRCTPProgram
 				yield return $"P[{id}] G{group.GroupNum} " + (group.IsInitialized ? string.Join(" ", group.Stored.Select(v => v.ToString(CultureInfo.InvariantCulture))) : "*");
 		}
 	}
-
-	internal int GroupMask => mintGroupMask;
 
 	internal override void SetAttribute(string Key, string Value)
 	{
