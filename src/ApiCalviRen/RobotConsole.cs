@@ -169,7 +169,8 @@ namespace ApiCalviRen
         double[] values = new double[6];
         int n_val1 = 6;
         int num1 = 6;
-        string str1 = Console.In.ReadLine().Trim();
+        // The end of standard input ends the program as QUIT does.
+        string str1 = (Console.In.ReadLine() ?? "QUIT").Trim();
         // Split() splits on any whitespace, so repeated spaces produce empty tokens. The number
         // parsers skip those.
         string[] strArray = str1.Split();
@@ -319,8 +320,8 @@ namespace ApiCalviRen
               {
                 double result1 = 0.0;
                 double result2 = 0.0;
-                double.TryParse(strArray[1], out result1);
-                double.TryParse(strArray[2], out result2);
+                double.TryParse(strArray[1], NumberStyles.Any, (IFormatProvider) CultureInfo.InvariantCulture, out result1);
+                double.TryParse(strArray[2], NumberStyles.Any, (IFormatProvider) CultureInfo.InvariantCulture, out result2);
                 // A value that is zero, negative or does not parse leaves the earlier speed in
                 // place. The command needs four arguments, but only the first two are read.
                 if (result1 > 0.0)
@@ -338,7 +339,7 @@ namespace ApiCalviRen
               else if (length >= 2 && str2 == "PAUSE")
               {
                 double result;
-                if (double.TryParse(strArray[1], out result))
+                if (double.TryParse(strArray[1], NumberStyles.Any, (IFormatProvider) CultureInfo.InvariantCulture, out result))
                   this.STATUS = this.WaitTime(result);
                 else
                   RobotConsole.PrintMessage("Invalid pause value");
@@ -412,8 +413,8 @@ namespace ApiCalviRen
     private RobotConsole.RobotCom WaitTime(double time_sec)
     {
       // Blocks the command loop. Fractions below a millisecond are truncated, so 1.2345 seconds
-      // sleeps 1234 ms.
-      Thread.Sleep((int) (time_sec * 1000.0));
+      // sleeps 1234 ms; a negative time does not wait.
+      Thread.Sleep((int) (Math.Max(time_sec, 0.0) * 1000.0));
       return RobotConsole.RobotCom.READY;
     }
 

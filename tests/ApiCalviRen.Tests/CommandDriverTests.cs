@@ -11,7 +11,7 @@ namespace ApiCalviRen.Tests
     /// </summary>
     public class CommandDriverTests
     {
-        private static string[] Run(string commands)
+        private static string[] Run(string commands, string lang = null)
         {
             var start = new ProcessStartInfo("mono", "ApiCalviRen.exe")
             {
@@ -20,6 +20,8 @@ namespace ApiCalviRen.Tests
                 RedirectStandardOutput = true,
                 UseShellExecute = false,
             };
+            if (lang != null)
+                start.EnvironmentVariables["LANG"] = lang;
             using var process = Process.Start(start);
             process.StandardInput.Write(commands.Replace("\r", ""));
             process.StandardInput.Close();
@@ -69,6 +71,22 @@ namespace ApiCalviRen.Tests
                 "SMS:Working...", "SMS:Not connected",
                 "SMS:Working...", "SMS:Not connected",
                 "SMS:Working...", "SMS:Not connected",
+                "SMS:Working...", "SMS:Closing",
+            }, lines);
+        }
+
+        [Fact]
+        public void PauseTakesPointDecimalSecondsWhateverTheCultureAndANegativeOneDoesNotWait()
+        {
+            var watch = Stopwatch.StartNew();
+            string[] lines = Run("CONNECT localhost\nPAUSE 0.06\nPAUSE -1\nQUIT\n", "de_DE.UTF-8");
+            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(4), watch.Elapsed.ToString());
+            Assert.Equal(new[]
+            {
+                "SMS:AltaVo driver for Zenronex robots v2.1", "SMS:Disconnected",
+                "SMS:Working...", "SMS:Working...", "SMS:Ready",
+                "SMS:Working...", "SMS:Ready",
+                "SMS:Working...", "SMS:Ready",
                 "SMS:Working...", "SMS:Closing",
             }, lines);
         }
