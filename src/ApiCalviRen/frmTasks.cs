@@ -241,7 +241,14 @@ namespace ApiCalviRen
 
         private void cmdAbortAll_Click(System.Object sender, System.EventArgs e)
         {
-            mobjTasks.AbortAll();
+            try
+            {
+                mobjTasks.AbortAll();
+            }
+            catch (Exception ex)
+            {
+                msubUnexpectedError(ex, "cmdAbortAll_Click");
+            }
         }
 
         private void cmdContinue_Click(System.Object sender, System.EventArgs e)
@@ -272,7 +279,14 @@ namespace ApiCalviRen
 
         private void cmdPauseAll_Click(System.Object sender, System.EventArgs e)
         {
-            mobjTasks.PauseAll();
+            try
+            {
+                mobjTasks.PauseAll();
+            }
+            catch (Exception ex)
+            {
+                msubUnexpectedError(ex, "cmdPauseAll_Click");
+            }
         }
 
         private void cmdRefresh_Click(System.Object sender, System.EventArgs e)
@@ -572,6 +586,7 @@ namespace ApiCalviRen
             catch (Exception ex)
             {
 
+                mblnRefresh = false;
 
                 // These two messages only replace one field with a marker. Fields after the
                 // failing property keep their previous values.
@@ -585,7 +600,6 @@ namespace ApiCalviRen
                 }
                 else
                 {
-                    mblnRefresh = false;
                     msubUnexpectedError(ex, "msubUpdateSelTask");
 
                 }
