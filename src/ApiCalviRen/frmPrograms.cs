@@ -86,26 +86,34 @@ namespace ApiCalviRen
 
         /// <summary>
         /// Runs on a worker thread started by Moveto and spins until the controller reports the
-        /// position (or the selected group) reached. An exception while polling a group ends the
-        /// wait, and the refresh request below still runs.
+        /// position (or the selected group) reached. The position and group are taken when it
+        /// starts, so a node selected during the move does not change what it waits for. An
+        /// exception while polling ends the wait, and the refresh request below still runs.
         /// </summary>
         void ck()
         {
-            if (mintGrpNum == 0)
+            FRCTPPosition objPosition = mobjPosition;
+            short intGrpNum = mintGrpNum;
+            if (intGrpNum == 0)
             {
-                // mintGrpNum 0 waits on the whole position; any other value waits on that one
+                // intGrpNum 0 waits on the whole position; any other value waits on that one
                 // group.
-                while (!(mobjPosition.IsAtCurPosition))
+                try
                 {
-                    ;
+                    while (!(objPosition.IsAtCurPosition))
+                    {
+                        ;
+                    }
+
                 }
+                catch { }
 
             }
             else
             {
                 try
                 {
-                    while (!(mobjPosition.get_Group(mintGrpNum).IsAtCurPosition))
+                    while (!(objPosition.get_Group(intGrpNum).IsAtCurPosition))
                     {
                         ;
                     }
@@ -1264,10 +1272,9 @@ namespace ApiCalviRen
                 // mobjPositions. The tree order must therefore match the collection order.
                 int positionId = pnode.Index;
                 FRCTPPosition p = (FRCTPPosition)mobjPositions[(object)System.Type.Missing, (object)positionId];
-                // mintGrpNum is borrowed as the loop bound here. treeTPPos_AfterSelect sets it
-                // back to 0 or a group number on the next selection.
-                mintGrpNum = FRRobotDemo.gobjRobot.CurPosition.NumGroups;
-                for (int k = 1; k <= mintGrpNum; k++)
+                // One child node a motion group; the selection's mintGrpNum stays as it is.
+                NumGroups = FRRobotDemo.gobjRobot.CurPosition.NumGroups;
+                for (int k = 1; k <= NumGroups; k++)
                 {
                     FRCGroupPosition gp = p.get_Group((short)k);
                     string NodeName = "G" + k;

@@ -85,6 +85,11 @@ namespace ApiCalviRen.Tests
             Ui.WaitFor(() => cmdMoveto.Text == "@Pos");
             Assert.Equal("[3] @", tree.Nodes[2].Text);
             Assert.Same(tree.Nodes[2], tree.SelectedNode);
+            // Another position picked during a move leaves Moveto waiting for the one it moves to.
+            tree.SelectedNode = tree.Nodes[0];
+            Ui.Call(frm, "cmdTPPosMoveto_Click");
+            tree.SelectedNode = tree.Nodes[1];
+            Ui.WaitFor(() => tree.Nodes[0].Text == "[1:Approach] @");
 
             // Run from line 2 with Verify: the task is seen and the robot goes through P[2] to
             // P[3].
@@ -161,8 +166,12 @@ namespace ApiCalviRen.Tests
             Pick(frm, "HOMEPOS");
             Ui.Get<TabControl>(frm, "tabProgram").SelectedIndex = 1;
             TreeView tree = Ui.Get<TreeView>(frm, "treeTPPos");
+            tree.SelectedNode = tree.Nodes[0];
             tree.Nodes[0].Expand();
             Assert.Equal(new[] { "G1 [Joint] = R", "G2 = *" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+            // Expanding leaves the whole position selected: Moveto moves it, not group 2.
+            Assert.Empty(Messages(() => Ui.Call(frm, "cmdTPPosMoveto_Click")));
+            Ui.WaitFor(() => Ui.Get<Button>(frm, "cmdTPPosMoveto").Text == "@Pos");
         }
 
         [Fact]
