@@ -104,10 +104,7 @@ namespace ApiCalviRen
       if (this.mfrmForm.InvokeRequired)
       {
         e = new FRPipeMonitor.PipeReceiveDelegate(this.mobjPipe_Receive);
-        IAsyncResult result = this.mfrmForm.BeginInvoke((Delegate) e, new object[2]{ (object) State, (object) new object[1]
-        {
-          Data
-        } });
+        IAsyncResult result = this.mfrmForm.BeginInvoke((Delegate) e, new object[2]{ (object) State, Data });
       }
       else
       {

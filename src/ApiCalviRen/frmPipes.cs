@@ -344,7 +344,7 @@ public partial class frmPipes : Form
 
                         for (vlngTreeNode = 0; vlngTreeNode <= trePipes.Nodes.Count - 1; vlngTreeNode++)
                         {
-                            if (vlngPipeID == int.Parse(trePipes.Nodes[vlngTreeNode].Text))
+                            if (trePipes.Nodes[vlngTreeNode] == mobjSelectedPipeMonitor.TreeNode)
                             {
                                 trePipes.Nodes.RemoveAt(vlngTreeNode);
                                 break;
@@ -502,11 +502,11 @@ public partial class frmPipes : Form
                 int vlngIndex = -1;
                 for (int vlngPos = 0; vlngPos <= trePipes.Nodes.Count - 1; vlngPos++)
                 {
-                    // Node text holds the numeric pipe id, which Enum.Parse accepts as an enum
-                    // value. The loop keeps the last node with a smaller id, so the new node goes
+                    // Node text starts with the numeric pipe id ("3", or "3-UnReg" once the pipe
+                    // has unregistered), which Enum.Parse accepts as an enum value. The loop keeps the last node with a smaller id, so the new node goes
                     // right after it and the roots stay sorted. For example, with roots 1, 3, 7
                     // and a new id 5, vlngIndex ends at 1 and the node is inserted at 2.
-                    if ((int)vobjPipe.Id > (int)(FREPipeIDConstants)Enum.Parse(typeof(FREPipeIDConstants), trePipes.Nodes[vlngPos].Text, true))
+                    if ((int)vobjPipe.Id > (int)(FREPipeIDConstants)Enum.Parse(typeof(FREPipeIDConstants), trePipes.Nodes[vlngPos].Text.Split('-')[0], true))
                     {
                         vlngIndex = vlngPos;
                     }
@@ -542,7 +542,7 @@ public partial class frmPipes : Form
 
                 for (vlngPos = 0; vlngPos <= trePipes.Nodes.Count - 1; vlngPos++)
                 {
-                    if ((int)venuPipeID == int.Parse(trePipes.Nodes[vlngPos].Text))
+                    if (((int)venuPipeID).ToString() == trePipes.Nodes[vlngPos].Text)
                     {
                         trePipes.Nodes.RemoveAt(vlngPos);
                         break;

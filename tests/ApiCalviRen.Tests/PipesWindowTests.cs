@@ -58,6 +58,14 @@ namespace ApiCalviRen.Tests
 
         private static FRCPipe SelectedPipe(frmPipes frm) => Ui.Get<FRCPipe>(frm, "mobjSelectedPipe");
 
+        /// <summary>
+        /// Raises the controller's Register or Unregister for a pipe, as the window's handler gets it.
+        /// </summary>
+        private static void Raise(frmPipes frm, string handler, FRCPipe objPipe)
+        {
+            typeof(frmPipes).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { objPipe });
+        }
+
         private static object Handlers(object source, string eventName)
         {
             return source.GetType().GetField(eventName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(source);
@@ -142,6 +150,29 @@ namespace ApiCalviRen.Tests
             Assert.NotEmpty(objPipeNodeAgain.Nodes);
             Ui.Call(frmAgain, "cmdStopMonitor_Click");
             Close(frmAgain);
+        }
+
+        [Fact]
+        public void APipeWithRecordsThatUnregistersKeepsThemAndPipesAfterItComeAndGo()
+        {
+            Ui.Connect(out frmFRRobotDemo frmMain);
+            frmPipes frm = Open(frmMain, out _);
+            TreeView trePipes = Ui.Get<TreeView>(frm, "trePipes");
+            Ui.Call(frm, "cmdStartMonitor_Click");
+            Movj(10, 10, 10, 10, 10, 10);
+            Ui.Call(frm, "cmdStopMonitor_Click");
+
+            // A second pipe of the controller, KAREL pipe 1 (id 7).
+            FRCPipe objPipe = SelectedPipe(frm);
+            Type idType = typeof(FRCPipe).GetProperty("Id").PropertyType;
+            var objKarelPipe = (FRCPipe)Activator.CreateInstance(objPipe.GetType(), BindingFlags.Instance | BindingFlags.NonPublic, null,
+                new[] { FRRobotDemo.gobjRobot, Enum.ToObject(idType, 7) }, null);
+            Raise(frm, "mobjPipes_Unregister", objPipe);
+            Raise(frm, "mobjPipes_Register", objKarelPipe);
+            Assert.Equal(new[] { "1-UnReg", "7" }, trePipes.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Raise(frm, "mobjPipes_Unregister", objKarelPipe);
+            Assert.Equal(new[] { "1-UnReg" }, trePipes.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Close(frm);
         }
 
         [Fact]
