@@ -503,9 +503,10 @@ public partial class frmPipes : Form
                 for (int vlngPos = 0; vlngPos <= trePipes.Nodes.Count - 1; vlngPos++)
                 {
                     // Node text starts with the numeric pipe id ("3", or "3-UnReg" once the pipe
-                    // has unregistered), which Enum.Parse accepts as an enum value. The loop keeps the last node with a smaller id, so the new node goes
-                    // right after it and the roots stay sorted. For example, with roots 1, 3, 7
-                    // and a new id 5, vlngIndex ends at 1 and the node is inserted at 2.
+                    // has unregistered), which Enum.Parse accepts as an enum value. The loop keeps
+                    // the last node with a smaller id, so the new node goes right after it and the
+                    // roots stay sorted. For example, with roots 1, 3, 7 and a new id 5, vlngIndex
+                    // ends at 1 and the node is inserted at 2.
                     if ((int)vobjPipe.Id > (int)(FREPipeIDConstants)Enum.Parse(typeof(FREPipeIDConstants), trePipes.Nodes[vlngPos].Text.Split('-')[0], true))
                     {
                         vlngIndex = vlngPos;

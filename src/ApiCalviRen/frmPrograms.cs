@@ -94,24 +94,19 @@ namespace ApiCalviRen
         {
             FRCTPPosition objPosition = mobjPosition;
             short intGrpNum = mintGrpNum;
-            if (intGrpNum == 0)
+            try
             {
-                // intGrpNum 0 waits on the whole position; any other value waits on that one
-                // group.
-                try
+                if (intGrpNum == 0)
                 {
+                    // intGrpNum 0 waits on the whole position; any other value waits on that one
+                    // group.
                     while (!(objPosition.IsAtCurPosition))
                     {
                         ;
                     }
 
                 }
-                catch { }
-
-            }
-            else
-            {
-                try
+                else
                 {
                     while (!(objPosition.get_Group(intGrpNum).IsAtCurPosition))
                     {
@@ -119,9 +114,8 @@ namespace ApiCalviRen
                     }
 
                 }
-                catch { }
-
             }
+            catch { }
             updateMoveto();
         }
 
