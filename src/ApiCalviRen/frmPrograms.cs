@@ -86,14 +86,12 @@ namespace ApiCalviRen
 
         /// <summary>
         /// Runs on a worker thread started by Moveto and spins until the controller reports the
-        /// position (or the selected group) reached. The position and group are taken when it
-        /// starts, so a node selected during the move does not change what it waits for. An
+        /// position (or the selected group) reached. Moveto hands it the position and group it
+        /// moved to, so a node selected during the move does not change what it waits for. An
         /// exception while polling ends the wait, and the refresh request below still runs.
         /// </summary>
-        void ck()
+        void ck(FRCTPPosition objPosition, short intGrpNum)
         {
-            FRCTPPosition objPosition = mobjPosition;
-            short intGrpNum = mintGrpNum;
             try
             {
                 if (intGrpNum == 0)
@@ -622,7 +620,9 @@ namespace ApiCalviRen
                         // The Moveto call returns before the motion ends. ck watches for arrival
                         // on its own thread, so the UI is not blocked. Position editing buttons
                         // are disabled first so the user cannot change the target during the move.
-                        System.Threading.Thread thrd = new System.Threading.Thread(new System.Threading.ThreadStart(this.ck));
+                        FRCTPPosition objPosition = mobjPosition;
+                        short intGrpNum = mintGrpNum;
+                        System.Threading.Thread thrd = new System.Threading.Thread(() => this.ck(objPosition, intGrpNum));
                         thrd.Start();
                     }
 
