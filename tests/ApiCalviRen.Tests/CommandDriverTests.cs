@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace ApiCalviRen.Tests
@@ -22,13 +23,18 @@ namespace ApiCalviRen.Tests
             };
             if (lang != null)
                 start.EnvironmentVariables["LANG"] = lang;
+            // The program's own controller folder, not the one a window test connected to last.
+            start.EnvironmentVariables.Remove("FRROBOT_CONTROLLER_DIR");
             using var process = Process.Start(start);
             process.StandardInput.Write(commands.Replace("\r", ""));
             process.StandardInput.Close();
-            string output = process.StandardOutput.ReadToEnd();
-            Assert.True(process.WaitForExit(60000));
+            Task<string> output = process.StandardOutput.ReadToEndAsync();
+            bool blnExited = process.WaitForExit(60000);
+            if (!blnExited)
+                process.Kill();
+            Assert.True(blnExited, "the program did not end");
             Assert.Equal(0, process.ExitCode);
-            return output.Split('\n').Select(l => l.TrimEnd('\r')).Where(l => l.Length > 0).ToArray();
+            return output.Result.Split('\n').Select(l => l.TrimEnd('\r')).Where(l => l.Length > 0).ToArray();
         }
 
         [Fact]
