@@ -55,7 +55,7 @@ namespace ApiCalviRen
       for (int index = 0; index < njoints; ++index)
       {
         Console.Out.Write(" ");
-        Console.Out.Write(string.Format("{0:0.######}", (object) joints[index]));
+        Console.Out.Write(string.Format("{0:0.######}", joints[index]));
       }
       Console.Out.WriteLine("");
     }
@@ -112,7 +112,7 @@ namespace ApiCalviRen
       {
         string s = input[index1];
         double result;
-        if (!string.IsNullOrEmpty(s) && double.TryParse(s, NumberStyles.Any, (IFormatProvider) CultureInfo.InvariantCulture, out result))
+        if (!string.IsNullOrEmpty(s) && double.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out result))
         {
           values[index] = result;
           ++index;
@@ -134,7 +134,7 @@ namespace ApiCalviRen
       {
         string s = input[index1];
         double result;
-        if (!string.IsNullOrEmpty(s) && double.TryParse(s, NumberStyles.Any, (IFormatProvider) CultureInfo.InvariantCulture, out result))
+        if (!string.IsNullOrEmpty(s) && double.TryParse(s, NumberStyles.Any, CultureInfo.InvariantCulture, out result))
         {
           values[index] = result;
           ++index;
@@ -154,8 +154,8 @@ namespace ApiCalviRen
       this.SPEEDS[3] = -1.0;
       // AutoFlush sends each reply line to the host at once. Without it, replies could sit in the
       // buffer while the host waits for them.
-      Console.SetIn((TextReader) new StreamReader(Console.OpenStandardInput(8192)));
-      Console.SetOut((TextWriter) new StreamWriter(Console.OpenStandardOutput())
+      Console.SetIn(new StreamReader(Console.OpenStandardInput(8192)));
+      Console.SetOut(new StreamWriter(Console.OpenStandardOutput())
       {
         AutoFlush = true
       });
@@ -163,19 +163,19 @@ namespace ApiCalviRen
       RobotConsole.PrintMessage("Disconnected");
       while (true)
       {
-        // Fresh buffers are made for each command. The size 20 matches MAX_JOINTS.
-        double[] joints1 = new double[20];
-        double[] joints2 = new double[20];
+        // Fresh buffers are made for each command.
+        double[] joints = new double[MAX_JOINTS];
+        double[] joints_found = new double[MAX_JOINTS];
         double[] values = new double[6];
-        int n_val1 = 6;
-        int num1 = 6;
+        int n_val = 6;
+        int njoints = 6;
         // The end of standard input ends the program as QUIT does.
-        string str1 = (Console.In.ReadLine() ?? "QUIT").Trim();
+        string line = (Console.In.ReadLine() ?? "QUIT").Trim();
         // Split() splits on any whitespace, so repeated spaces produce empty tokens. The number
         // parsers skip those.
-        string[] strArray = str1.Split();
-        string str2 = strArray[0];
-        int length = strArray.Length;
+        string[] tokens = line.Split();
+        string command = tokens[0];
+        int length = tokens.Length;
         if (length == 0)
         {
           RobotConsole.PrintMessage("Empty line received");
@@ -184,61 +184,61 @@ namespace ApiCalviRen
         {
           // WORKING is printed for each command but not stored in STATUS.
           RobotConsole.PrintStatus(RobotConsole.RobotCom.WORKING);
-          if (str1 == "QUIT")
+          if (line == "QUIT")
           {
             RobotConsole.PrintMessage("Closing");
             Environment.Exit(0);
             break;
           }
-          if (!(str1 == ""))
+          if (!(line == ""))
           {
             // Syntax is "CONNECT ip [port]". Without a port token, the previous port is kept. A
             // port token that does not parse sets it to 0.
-            if (length >= 2 && str2 == "CONNECT")
+            if (length >= 2 && command == "CONNECT")
             {
               this.UserWantsConnect = true;
-              this.LAST_IP = strArray[1];
+              this.LAST_IP = tokens[1];
               if (length >= 3)
-                int.TryParse(strArray[2], out this.LAST_PORT);
+                int.TryParse(tokens[2], out this.LAST_PORT);
               // Connect has already printed WORKING. The continue skips the status print at the
               // end of the loop.
               this.STATUS = this.Connect(this.LAST_IP, this.LAST_PORT);
               continue;
             }
-            else if (str2 == "DISCONNECT")
+            else if (command == "DISCONNECT")
             {
               this.UserWantsConnect = false;
               this.STATUS = this.Disconnect();
             }
-            else if (str1 == "GUI")
+            else if (line == "GUI")
             {
               RobotConsole.PrintMessage("Showing graphical user interface window...");
-              MethodInvoker method = (MethodInvoker) (() =>
+              MethodInvoker method = () =>
               {
                 this.FRM.Show();
-              });
+              };
               // Invoke blocks until the form's own thread has shown the window. The form must only
               // be touched on that thread.
-              this.FRM.Invoke((Delegate) method);
+              this.FRM.Invoke(method);
               this.STATUS = RobotConsole.RobotCom.READY;
               continue;
             }
-            else if (str1 == "NOGUI")
+            else if (line == "NOGUI")
             {
               RobotConsole.PrintMessage("Hiding graphical user interface window...");
-              MethodInvoker method = (MethodInvoker) (() =>
+              MethodInvoker method = () =>
               {
                 this.FRM.Hide();
-              });
-              this.FRM.Invoke((Delegate) method);
+              };
+              this.FRM.Invoke(method);
               this.STATUS = RobotConsole.RobotCom.READY;
               continue;
             }
-            else if (str1 == "t")
+            else if (line == "t")
             {
-              this.STATUS = this.MoveAbsJ(joints1, num1);
+              this.STATUS = this.MoveAbsJ(joints, njoints);
             }
-            else if (str2 == "STATUS")
+            else if (command == "STATUS")
             {
               this.STATUS = this.CurrentStatus();
               continue;
@@ -250,59 +250,59 @@ namespace ApiCalviRen
             else
             {
               // A length of 7 means the command word plus at least six tokens.
-              if (length >= 7 && str2 == "MOVJ")
+              if (length >= 7 && command == "MOVJ")
               {
-                if (RobotConsole.str_2_doubles(strArray, joints1, ref n_val1))
+                if (RobotConsole.str_2_doubles(tokens, joints, ref n_val))
                 {
-                  // With 12 or more numbers, only the first n_val1 - 6 are used as joints: 12
+                  // With 12 or more numbers, only the first n_val - 6 are used as joints: 12
                   // numbers give 6 joints and 13 give 7. With fewer than 12, all of them are used.
-                  if (n_val1 >= 12)
-                    num1 = n_val1 - 6;
+                  if (n_val >= 12)
+                    njoints = n_val - 6;
                   else
-                    num1 = n_val1;
-                  this.STATUS = this.MoveAbsJ(joints1, num1);
+                    njoints = n_val;
+                  this.STATUS = this.MoveAbsJ(joints, njoints);
                 }
               }
-              else if (length >= 7 && str2 == "MOVL")
+              else if (length >= 7 && command == "MOVL")
               {
-                if (RobotConsole.str_2_doubles(strArray, joints1, ref n_val1))
+                if (RobotConsole.str_2_doubles(tokens, joints, ref n_val))
                 {
-                  if (n_val1 >= 12)
-                    num1 = n_val1 - 6;
+                  if (n_val >= 12)
+                    njoints = n_val - 6;
                   else
-                    num1 = n_val1;
-                  this.STATUS = this.MoveL(joints1, num1);
+                    njoints = n_val;
+                  this.STATUS = this.MoveL(joints, njoints);
                 }
               }
-              else if (length >= 7 && str2 == "MOVLSEARCH")
+              else if (length >= 7 && command == "MOVLSEARCH")
               {
-                if (RobotConsole.str_2_doubles(strArray, joints1, ref n_val1))
+                if (RobotConsole.str_2_doubles(tokens, joints, ref n_val))
                 {
-                  if (n_val1 >= 12)
-                    num1 = n_val1 - 6;
+                  if (n_val >= 12)
+                    njoints = n_val - 6;
                   else
-                    num1 = n_val1;
-                  this.STATUS = this.MoveLSearch(joints1, num1, joints2, num1);
+                    njoints = n_val;
+                  this.STATUS = this.MoveLSearch(joints, njoints, joints_found, njoints);
                 }
               }
-              else if (str2 == "CJNT")
+              else if (command == "CJNT")
               {
                 this.STATUS = this.CurrentJoints();
               }
-              else if (length >= 7 && str2 == "SETTOOL")
+              else if (length >= 7 && command == "SETTOOL")
               {
-                if (RobotConsole.str_2_doubles(strArray, values, ref n_val1))
+                if (RobotConsole.str_2_doubles(tokens, values, ref n_val))
                   this.STATUS = this.Set_Tool(values);
               }
-              else if (length >= 3 && str2 == "SETDO")
+              else if (length >= 3 && command == "SETDO")
               {
-                double result1;
-                double.TryParse(strArray[1], out result1);
-                double result2;
-                double.TryParse(strArray[2], out result2);
-                this.STATUS = this.DO_Set(result1, result2);
+                double io_id;
+                double.TryParse(tokens[1], out io_id);
+                double io_val;
+                double.TryParse(tokens[2], out io_val);
+                this.STATUS = this.DO_Set(io_id, io_val);
               }
-              else if (str2 == "RUNPROG")
+              else if (command == "RUNPROG")
               {
                 // Syntax is "RUNPROG [number [name]]". The program is looked up by name, and
                 // "UnknownProgram" is used when no name is given.
@@ -310,18 +310,18 @@ namespace ApiCalviRen
                 string progname = "UnknownProgram";
                 if (length >= 2)
                 {
-                  double.TryParse(strArray[1], out result);
+                  double.TryParse(tokens[1], out result);
                   if (length >= 3)
-                    progname = strArray[2];
+                    progname = tokens[2];
                 }
                 this.STATUS = this.Run_Program(progname, result);
               }
-              else if (length >= 5 && str2 == "SPEED")
+              else if (length >= 5 && command == "SPEED")
               {
                 double result1 = 0.0;
                 double result2 = 0.0;
-                double.TryParse(strArray[1], NumberStyles.Any, (IFormatProvider) CultureInfo.InvariantCulture, out result1);
-                double.TryParse(strArray[2], NumberStyles.Any, (IFormatProvider) CultureInfo.InvariantCulture, out result2);
+                double.TryParse(tokens[1], NumberStyles.Any, CultureInfo.InvariantCulture, out result1);
+                double.TryParse(tokens[2], NumberStyles.Any, CultureInfo.InvariantCulture, out result2);
                 // A value that is zero, negative or does not parse leaves the earlier speed in
                 // place. The command needs four arguments, but only the first two are read.
                 if (result1 > 0.0)
@@ -336,46 +336,46 @@ namespace ApiCalviRen
                 }
                 this.STATUS = this.VelSet(this.SPEEDS);
               }
-              else if (length >= 2 && str2 == "PAUSE")
+              else if (length >= 2 && command == "PAUSE")
               {
                 double result;
-                if (double.TryParse(strArray[1], NumberStyles.Any, (IFormatProvider) CultureInfo.InvariantCulture, out result))
+                if (double.TryParse(tokens[1], NumberStyles.Any, CultureInfo.InvariantCulture, out result))
                   this.STATUS = this.WaitTime(result);
                 else
                   RobotConsole.PrintMessage("Invalid pause value");
               }
-              else if (str2 == "SETDO")
+              else if (command == "SETDO")
               {
-                if (RobotConsole.stringlist_2_doubles(strArray, values, 2))
+                if (RobotConsole.stringlist_2_doubles(tokens, values, 2))
                   this.STATUS = this.DO_Set(values[0], values[1]);
                 else
                   RobotConsole.PrintMessage("Invalid arguments for WaitDO");
               }
-              else if (str2 == "WAITDI")
+              else if (command == "WAITDI")
               {
-                if (RobotConsole.stringlist_2_doubles(strArray, values, 2))
+                if (RobotConsole.stringlist_2_doubles(tokens, values, 2))
                   this.STATUS = this.DI_Wait(values[0], values[1]);
                 else
                   RobotConsole.PrintMessage("Invalid arguments for WaitDI");
               }
-              else if (str2 == "POPUP")
+              else if (command == "POPUP")
               {
                 // Everything after "POPUP " is kept as written, inner spaces included.
-                string text = str1.Length > "POPUP ".Length ? str1.Substring("POPUP ".Length) : "";
+                string text = line.Length > "POPUP ".Length ? line.Substring("POPUP ".Length) : "";
                 if (text.Length <= 0)
                   text = "popup message";
                 this.STATUS = this.Run_PopUp(text);
               }
-              else if (length >= 2 && str2 == "SETROUNDING")
+              else if (length >= 2 && command == "SETROUNDING")
               {
                 double result;
-                if (double.TryParse(strArray[1], NumberStyles.Any, (IFormatProvider) CultureInfo.InvariantCulture, out result))
+                if (double.TryParse(tokens[1], NumberStyles.Any, CultureInfo.InvariantCulture, out result))
                   this.STATUS = this.Set_ZoneData(result);
                 else
                   RobotConsole.PrintMessage("Invalid rounding value");
               }
               else
-                RobotConsole.PrintMessage("Invalid command " + str1);
+                RobotConsole.PrintMessage("Invalid command " + line);
             }
           }
           else
@@ -434,14 +434,11 @@ namespace ApiCalviRen
       FRCPrograms programs = FRRobotDemo.gobjRobot.Programs;
       try
       {
-        FRCProgram robProgram = (FRCProgram) programs[(object) progname, Type.Missing, Type.Missing, Type.Missing];
-        int n_times = -1;
-        int num1 = 0;
-        int num2 = 0;
+        FRCProgram robProgram = (FRCProgram) programs[progname, Type.Missing, Type.Missing, Type.Missing];
         if (robProgram is FRCTPProgram)
-          ((FRCTPProgram) robProgram).Run((object) n_times, (object) num1, (object) num2);
+          ((FRCTPProgram) robProgram).Run(FREStepTypeConstants.frStepNone, 0, FREExecuteConstants.frExecuteFwd);
         else if (robProgram is FRCKARELProgram)
-          ((FRCKARELProgram) robProgram).Run((object) n_times, (object) num1, (object) num2);
+          ((FRCKARELProgram) robProgram).Run(FREStepTypeConstants.frStepNone, 0, FREExecuteConstants.frExecuteFwd);
         else
         {
           RobotConsole.PrintMessage("Program name must be a TP or KAREL Program to Run: " + progname);
@@ -489,14 +486,13 @@ namespace ApiCalviRen
 
     private RobotConsole.RobotCom CurrentJoints(bool monitor = false)
     {
-      // Reads the position of user frame 1 as joint values.
-      short UFrameNum = 1;
-      FRECurPositionConstants recCurPositionConstants = FRECurPositionConstants.frJointDisplayType;
+      // Reads the position of group 1 as joint values.
+      short GroupNum = 1;
       try
       {
-        FRCCurGroupPosition frcCurGroupPosition = FRRobotDemo.gobjRobot.CurPosition[UFrameNum, recCurPositionConstants];
+        FRCCurGroupPosition frcCurGroupPosition = FRRobotDemo.gobjRobot.CurPosition[GroupNum, FRECurPositionConstants.frJointDisplayType];
         FRCJoint frcJoint = (FRCJoint) frcCurGroupPosition[FRETypeCodeConstants.frJoint];
-        double[] j = new double[20];
+        double[] j = new double[MAX_JOINTS];
         // Controller joints are numbered from 1, while the buffer starts at 0.
         for (int Index = 0; Index < frcJoint.Count; ++Index)
           j[Index] = frcJoint[(short) (Index + 1)];
@@ -528,15 +524,14 @@ namespace ApiCalviRen
       try
       {
         FREGroupBitMaskConstants maskGroup = default(FREGroupBitMaskConstants);
-        short UFrameNum = 1;
-        FRCIndGroupPosition indGroupPosition = FRRobotDemo.gobjRobot.CreateIndependentPosition(maskGroup)[UFrameNum];
+        short GroupNum = 1;
+        FRCIndGroupPosition indGroupPosition = FRRobotDemo.gobjRobot.CreateIndependentPosition(maskGroup)[GroupNum];
         indGroupPosition.Type = FRETypeCodeConstants.frJoint;
         FRCJoint frcJoint = (FRCJoint) indGroupPosition[FRETypeCodeConstants.frJoint];
-        FRCPosition frcPosition = (FRCPosition) indGroupPosition;
-        for (int Index = 0; Index < Math.Min(njoints, (int) frcJoint.Count); ++Index)
+        for (int Index = 0; Index < Math.Min(njoints, frcJoint.Count); ++Index)
           frcJoint[(short) (Index + 1)] = joints[Index];
         indGroupPosition.Update();
-        frcPosition.Moveto();
+        indGroupPosition.Moveto();
         while (!indGroupPosition.IsAtCurPosition)
         {
           this.CurrentJoints(true);
@@ -561,7 +556,7 @@ namespace ApiCalviRen
     {
       if (FRRobotDemo.gobjRobot != null)
       {
-        FRRobotDemo.gobjRobot = (FRCRobot) null;
+        FRRobotDemo.gobjRobot = null;
       }
       return RobotConsole.RobotCom.DISCONNECTED;
     }
@@ -575,11 +570,11 @@ namespace ApiCalviRen
       this.FRM.mstrHostName = ip;
       this.FRM.mstrRNPath = string.Empty;
       this.UpdateStatus(RobotConsole.RobotCom.WORKING);
-      MethodInvoker method = (MethodInvoker) (() =>
+      MethodInvoker method = () =>
       {
         this.FRM.InitiateConnection();
-      });
-      this.FRM.Invoke((Delegate) method);
+      };
+      this.FRM.Invoke(method);
       return RobotConsole.RobotCom.WORKING;
     }
 
@@ -594,7 +589,7 @@ namespace ApiCalviRen
       NOT_CONNECTED = -1,
       READY = 0,
       WORKING = 1,
-      UNKNOWN = -1000, // 0xFFFFFC18
+      UNKNOWN = -1000,
       PROGRAM_ISSUES = -4,
     }
   }
