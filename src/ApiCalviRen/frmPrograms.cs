@@ -90,7 +90,7 @@ namespace ApiCalviRen
         /// moved to, so a node selected during the move does not change what it waits for. An
         /// exception while polling ends the wait, and the refresh request below still runs.
         /// </summary>
-        void ck(FRCTPPosition objPosition, short intGrpNum)
+        void WaitForMoveto(FRCTPPosition objPosition, short intGrpNum)
         {
             try
             {
@@ -584,7 +584,7 @@ namespace ApiCalviRen
             }
             // The variables window is reused unless it was closed. It is shown as a child of the
             // main MDI window before its program is set.
-            this.frmVars.MdiParent = (Form)FRRobotDemo.gobjMDIParent;
+            this.frmVars.MdiParent = FRRobotDemo.gobjMDIParent;
             this.frmVars.Show();
             this.frmVars.SelectedProgram = mobjProgram;
             frmVars.Activate();
@@ -617,13 +617,13 @@ namespace ApiCalviRen
                         cmdTPPosEdit.Enabled = false;
                         cmdTPPosUninit.Enabled = false;
                         cmdRefCount.Enabled = false;
-                        // The Moveto call returns before the motion ends. ck watches for arrival
-                        // on its own thread, so the UI is not blocked. Position editing buttons
-                        // are disabled first so the user cannot change the target during the move.
+                        // The Moveto call returns before the motion ends. WaitForMoveto watches for
+                        // arrival on its own thread, so the UI is not blocked. Position editing
+                        // buttons are disabled first so the user cannot change the target during
+                        // the move.
                         FRCTPPosition objPosition = mobjPosition;
                         short intGrpNum = mintGrpNum;
-                        System.Threading.Thread thrd = new System.Threading.Thread(() => this.ck(objPosition, intGrpNum));
-                        thrd.Start();
+                        new System.Threading.Thread(() => this.WaitForMoveto(objPosition, intGrpNum)).Start();
                     }
 
                     catch (System.Exception excep)
@@ -668,7 +668,7 @@ namespace ApiCalviRen
 
             mintPosId = short.Parse(str.Substring(i+1, j-i-1));
             // The id is passed as the first (key) argument with the index left Missing.
-            mobjPosition = (FRCTPPosition)mobjPositions[mintPosId.ToString(), System.Type.Missing];
+            mobjPosition = mobjPositions[mintPosId.ToString(), System.Type.Missing];
         }
 
         private void cmdTPPosRecord_Click(object eventSender, System.EventArgs eventArgs)
@@ -854,7 +854,7 @@ namespace ApiCalviRen
                     // other program goes to <Name>.VR.
                     if (mobjProgram is FRCTPProgram)
                     {
-                        mobjTPProgram.Save(mobjTPProgram.Name + ".TP", (object)FRESaveOptionConstants.frOverwriteSave, System.Type.Missing);  
+                        mobjTPProgram.Save(mobjTPProgram.Name + ".TP", FRESaveOptionConstants.frOverwriteSave, System.Type.Missing);  
                     }else{
                         mobjProgram.Save(mobjProgram.Name + ".VR", System.Type.Missing, System.Type.Missing);
                     }
@@ -1257,15 +1257,15 @@ namespace ApiCalviRen
         }
         private void treeTPPos_AfterExpand(object sender, TreeViewEventArgs e)
         {
-            TreeNode pnode = (TreeNode)e.Node;
+            TreeNode pnode = e.Node;
             //If Position Number Has no position subnodes, get them
             if (pnode.FirstNode.Text.Equals("ExpandMe"))
             {
                 pnode.Nodes.Clear();
                 // The node's position in the tree is used as the index (second argument) into
                 // mobjPositions. The tree order must therefore match the collection order.
-                int positionId = pnode.Index;
-                FRCTPPosition p = (FRCTPPosition)mobjPositions[(object)System.Type.Missing, (object)positionId];
+                int positionIndex = pnode.Index;
+                FRCTPPosition p = mobjPositions[System.Type.Missing, positionIndex];
                 // One child node a motion group; the selection's mintGrpNum stays as it is.
                 NumGroups = FRRobotDemo.gobjRobot.CurPosition.NumGroups;
                 for (int k = 1; k <= NumGroups; k++)
@@ -1691,7 +1691,7 @@ namespace ApiCalviRen
                 foreach (object obj1 in mobjPrograms)
                 {
                     mobjLocalProg = (FRCProgram)obj1;
-                    lstPrograms.Items.Add((object)(mobjLocalProg.Name));
+                    lstPrograms.Items.Add(mobjLocalProg.Name);
                     //Figure Out Where Current Selection Is, Now
                     //Where's Selected is Current Selection Program, 
                     //and SelectedIndex Isn't in the right Place
