@@ -89,10 +89,10 @@ namespace ApiCalviRen
     public void Delete()
     {
       this.mobjPipe.Receive -= new IPipeEvents_ReceiveEventHandler(this.mobjPipe_Receive);
-      this.mobjPipe = (FRCPipe) null;
-      this.mobjTreeNode = (TreeNode) null;
-      this.mobjReceived = (OrderedDictionary) null;
-      this.mfrmForm = (frmPipes) null;
+      this.mobjPipe = null;
+      this.mobjTreeNode = null;
+      this.mobjReceived = null;
+      this.mfrmForm = null;
     }
 
     private void mobjPipe_Receive(FREPipeStateConstants State, object Data)
@@ -104,16 +104,16 @@ namespace ApiCalviRen
       if (this.mfrmForm.InvokeRequired)
       {
         e = new FRPipeMonitor.PipeReceiveDelegate(this.mobjPipe_Receive);
-        IAsyncResult result = this.mfrmForm.BeginInvoke((Delegate) e, new object[2]{ (object) State, Data });
+        this.mfrmForm.BeginInvoke(e, new object[2]{ State, Data });
       }
       else
       {
         string key = this.mobjTreeNode.Name + "-" + this.mlngDataIndex.ToString();
-        object collectionKey = (object) null;
+        object nodeData = null;
         if (Data != null)
         {
-          IPipeFields pipeFields = (IPipeFields) null;
-          IPipeField pipeField = (IPipeField) null;
+          IPipeFields pipeFields = null;
+          IPipeField pipeField = null;
           if (Data is Array)
           {
             try
@@ -132,16 +132,16 @@ namespace ApiCalviRen
             pipeField = Data as IPipeField;
           }
           // If the data supports both interfaces, IPipeFields wins. Data matching neither
-          // interface is not stored, and its node gets a null collection key.
+          // interface is not stored, and its node gets null data.
           if (pipeFields != null)
           {
-            this.mobjReceived.Add(key, (object) pipeFields);
-            collectionKey = (object) pipeFields;
+            this.mobjReceived.Add(key, pipeFields);
+            nodeData = pipeFields;
           }
           else if (pipeField != null)
           {
-            this.mobjReceived.Add(key, (object) pipeField);
-            collectionKey = (object) pipeField;
+            this.mobjReceived.Add(key, pipeField);
+            nodeData = pipeField;
           }
         }
         // The text is the index followed by four flags, and only the flag equal to State is
@@ -163,8 +163,7 @@ namespace ApiCalviRen
           text += "V";
         else
           text += "v";
-        string str = text + "]";
-        this.mfrmForm.AddNode(this.mobjTreeNode, key, str, collectionKey);
+        this.mfrmForm.AddNode(this.mobjTreeNode, key, text + "]", nodeData);
         // This increments even when nothing was stored, so keys stay unique and
         // OrderedDictionary.Add never sees a duplicate while the node name stays the same.
         ++this.mlngDataIndex;

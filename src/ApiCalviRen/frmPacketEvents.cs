@@ -88,10 +88,10 @@ namespace ApiCalviRen
                 strTmp = string.Empty;
                 for (i = 0; i < intBodySize; i++)
                 {
-                    // Pads every byte to two hex digits, e.g. 10 becomes "0A " and 255 becomes "FF
-                    // ".
+                    // Pads every byte to two hex digits, e.g. 10 becomes "0A " and 255 becomes
+                    // "FF ".
                     if (byteBody[i] < 16)
-                        strTmp = strTmp + "0"; //HEX-Darstellung mit fhrender "0"
+                        strTmp = strTmp + "0"; //HEX-Darstellung mit führender "0"
                     strTmp += byteBody[i].ToString("X") + " ";
                 }
                 this.txtBody.Text = strTmp;
@@ -103,8 +103,7 @@ namespace ApiCalviRen
                 // exception ends the list.
                 for (i = 0; i <= 100; i++)
                 {
-                    object tmp = vobjPacket.DecodeBody(i);
-                    lsbDecodedBody.Items.Add(string.Format("{0,4}:  {1}", i + 1, tmp.ToString()));
+                    lsbDecodedBody.Items.Add(string.Format("{0,4}:  {1}", i + 1, vobjPacket.DecodeBody(i).ToString()));
                 }
             }
             catch (Exception e)

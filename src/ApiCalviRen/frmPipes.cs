@@ -99,7 +99,7 @@ public partial class frmPipes : Form
                 {
                     try
                     {
-                        objNode.ImageIndex = 0;
+                        objNode.ImageIndex = mlngCLOSED_FOLDER;
                         // The "ExpandMe" placeholder child gives the node an expand glyph.
                         // trePipes_AfterExpand replaces it with the real sub-fields on first
                         // expand.
@@ -107,13 +107,13 @@ public partial class frmPipes : Form
                     }
                     catch (Exception exception)
                     {
-                        objNode.ImageIndex = 4;
+                        objNode.ImageIndex = mlngNOTE;
                         MessageBox.Show(exception.Message, "AddNode2");
                     }
                 }
                 else
                 {
-                    objNode.ImageIndex = 4;
+                    objNode.ImageIndex = mlngNOTE;
                 }
 
                 objNode.EnsureVisible();
@@ -188,7 +188,7 @@ public partial class frmPipes : Form
                 {
                     // Sub-collections get a folder image and their own "ExpandMe" placeholder so
                     // they also load lazily. Leaf fields get the note image and no children.
-                    TreeNode objChildNode = robjParent.Nodes.Add(objChild.FullName, objChild.FieldName, 0);
+                    TreeNode objChildNode = robjParent.Nodes.Add(objChild.FullName, objChild.FieldName, mlngCLOSED_FOLDER);
                     objChildNode.Nodes.Add(objChild.FullName, "ExpandMe");
                 }
                 else if (vobjObj is FRCPipeField)
@@ -256,7 +256,7 @@ public partial class frmPipes : Form
                     }
                 }
 
-                mobjSelectedNode.ImageIndex = 1;
+                mobjSelectedNode.ImageIndex = mlngOPEN_FOLDER;
             }
             catch (Exception exception)
             {
@@ -275,7 +275,7 @@ public partial class frmPipes : Form
             // to the closed folder.
             if (e.Node.Parent is not null)
             {
-                e.Node.ImageIndex = 0;
+                e.Node.ImageIndex = mlngCLOSED_FOLDER;
             }
         }
 
@@ -320,7 +320,6 @@ public partial class frmPipes : Form
 
         private void cmdClear_Click(object sender, EventArgs e)
         {
-            int vlngPipeID = 0;
             int vlngTreeNode = 0;
             try
             {
@@ -329,7 +328,7 @@ public partial class frmPipes : Form
                 mobjSelectedPipeMonitor.Received.Clear();
                 try
                 {
-                    vlngPipeID = (int)mobjSelectedPipeMonitor.Pipe.Id;
+                    _ = mobjSelectedPipeMonitor.Pipe.Id;
                 }
                 catch (Exception exception)
                 {
@@ -387,7 +386,7 @@ public partial class frmPipes : Form
                 {
                     // The key matches the "P<id>" Name given to root nodes in msubAddPipe.
                     string vstrNodeKey = $"P{(int)mobjSelectedPipe.Id}";
-                    trePipes.Nodes[vstrNodeKey].ImageIndex = 3;
+                    trePipes.Nodes[vstrNodeKey].ImageIndex = mlngON_PIPE;
                     mobjSelectedPipe.StartMonitor(100);
                     msubUpdateButtonState();
                 }
@@ -405,7 +404,7 @@ public partial class frmPipes : Form
                 if (mobjSelectedPipe is not null)
                 {
                     string vstrNodeKey = $"P{(int)mobjSelectedPipe.Id}";
-                    trePipes.Nodes[vstrNodeKey].ImageIndex = 2;
+                    trePipes.Nodes[vstrNodeKey].ImageIndex = mlngOFF_PIPE;
                     mobjSelectedPipe.StopMonitor();
                     msubUpdateButtonState();
                 }
@@ -493,11 +492,11 @@ public partial class frmPipes : Form
                 int vlngImageIndex;
                 if (vobjPipe.IsMonitoring)
                 {
-                    vlngImageIndex = 3;
+                    vlngImageIndex = mlngON_PIPE;
                 }
                 else
                 {
-                    vlngImageIndex = 2;
+                    vlngImageIndex = mlngOFF_PIPE;
                 }
                 int vlngIndex = -1;
                 for (int vlngPos = 0; vlngPos <= trePipes.Nodes.Count - 1; vlngPos++)
@@ -564,7 +563,7 @@ public partial class frmPipes : Form
                 // re-added under the new key. This keeps the root-node-name lookups in the tree
                 // handlers resolving.
                 objMonitor.TreeNode.Name = "P" + ((int)venuPipeID) + "UnReg";
-                objMonitor.TreeNode.ImageIndex = 2;
+                objMonitor.TreeNode.ImageIndex = mlngOFF_PIPE;
                 objMonitor.Key = "P" + ((int)venuPipeID) + "UnReg";
                 mobjMonitoredPipes.Add(objMonitor.Key, objMonitor);
             }
@@ -588,7 +587,7 @@ public partial class frmPipes : Form
                 {
                     // If reading the Id throws, its HResult is stored in vlngPipeID, so the
                     // finally block below can test it.
-                    vlngPipeID = int.Parse(((int)mobjSelectedPipe.Id).ToString());
+                    vlngPipeID = (int)mobjSelectedPipe.Id;
                 }
                 catch (Exception exception)
                 {
@@ -645,15 +644,15 @@ public partial class frmPipes : Form
                     pnlPosition.Visible = false;
                     if (mobjSelectedField is FRCPipeField)
                     {
-                        switch ((short)mobjSelectedField.TypeCode)
+                        switch ((FRETypeCodeConstants)mobjSelectedField.TypeCode)
                         {
                             // These type codes go to msubDisplayPosition, which reads Value as an
                             // FRCPipePosition.
-                            case 1:
-                            case 2:
-                            case 5:
-                            case 6:
-                            case 9:
+                            case FRETypeCodeConstants.frTransform:
+                            case FRETypeCodeConstants.frXyzWpr:
+                            case FRETypeCodeConstants.frExtTransform:
+                            case FRETypeCodeConstants.frExtXyzWpr:
+                            case FRETypeCodeConstants.frJoint:
                                 msubDisplayPosition();
                                 break;
                             default:
