@@ -128,7 +128,7 @@ namespace ApiCalviRen
             {
                 for (short intXR = 0, loopTo = (short)FRRobotDemo.gobjIndPositions.Count; intXR <= loopTo; intXR++)
                 {
-                    var objPosition = (FRCIndPosition)FRRobotDemo.gobjIndPositions[intXR];
+                    var objPosition = FRRobotDemo.gobjIndPositions[intXR];
                     // The list holds only comment strings and is sorted, so its indexes do not
                     // line up with the collection; positions are found by comment text, and with
                     // duplicate comments the first match in the collection is used.
@@ -166,7 +166,7 @@ namespace ApiCalviRen
             {
                 for (short intXR = 0, loopTo = (short)FRRobotDemo.gobjIndPositions.Count; intXR <= loopTo; intXR++)
                 {
-                    var objPosition = (FRCIndPosition)FRRobotDemo.gobjIndPositions[intXR];
+                    var objPosition = FRRobotDemo.gobjIndPositions[intXR];
                     if (objPosition.Comment == lstIndPositions.Items[lstIndPositions.SelectedIndex].ToString())
                     {
                         this.FRRobotDemo.gobjPositionCopySource = objPosition;
@@ -187,7 +187,7 @@ namespace ApiCalviRen
                 // With no selection the three status boxes keep their previous values.
                 if (this.lstIndPositions.SelectedIndex < 0)
                     return;
-                for (int intX = 0, loopTo = (short)FRRobotDemo.gobjIndPositions.Count; intX <= loopTo; intX++)
+                for (int intX = 0, loopTo = FRRobotDemo.gobjIndPositions.Count; intX <= loopTo; intX++)
                 {
                     object objPosition = FRRobotDemo.gobjIndPositions[intX];
                     if (objPosition is FRCIndPosition)
@@ -327,7 +327,7 @@ namespace ApiCalviRen
             {
                 for (short intz = 0, loopTo = (short)FRRobotDemo.gobjIndPositions.Count; intz <= loopTo; intz++)
                 {
-                    var objPosition = (FRCIndPosition)FRRobotDemo.gobjIndPositions[intz];
+                    var objPosition = FRRobotDemo.gobjIndPositions[intz];
                     if (objPosition.Comment == (string)this.lstIndPositions.Items[this.lstIndPositions.SelectedIndex])
                     {
                         objPosition.Moveto();
@@ -349,7 +349,7 @@ namespace ApiCalviRen
             {
                 for (intz = 0; intz <= FRRobotDemo.gobjIndPositions.Count; intz++)
                 {
-                    objPosition = (FRCIndPosition)FRRobotDemo.gobjIndPositions[intz];
+                    objPosition = FRRobotDemo.gobjIndPositions[intz];
                     if (objPosition.Comment == this.lstIndPositions.Items[this.lstIndPositions.SelectedIndex].ToString())
                         break;
                 }
@@ -369,7 +369,7 @@ namespace ApiCalviRen
                 // Captured before any removal, because removing the list item changes
                 // SelectedIndex.
                 int idx = this.lstIndPositions.SelectedIndex;
-                for (int intx = 0, loopTo = (short)FRRobotDemo.gobjIndPositions.Count; intx <= loopTo; intx++)
+                for (int intx = 0, loopTo = FRRobotDemo.gobjIndPositions.Count; intx <= loopTo; intx++)
                 {
                     object objPosition = FRRobotDemo.gobjIndPositions[intx];
                     if (((FRCIndPosition)objPosition).Comment == this.lstIndPositions.Items[idx].ToString())
@@ -434,7 +434,7 @@ namespace ApiCalviRen
             {
                 for (intz = 0; intz <= FRRobotDemo.gobjIndPositions.Count; intz++)
                 {
-                    objPosition = (FRCIndPosition)FRRobotDemo.gobjIndPositions[intz];
+                    objPosition = FRRobotDemo.gobjIndPositions[intz];
                     if (objPosition.Comment == this.lstIndPositions.Items[this.lstIndPositions.SelectedIndex].ToString())
                         break;
                 }

@@ -32,9 +32,9 @@ namespace ApiCalviRen
             base.Dispose(disposing);
         }
         /// <summary>
-        /// 'NOTE: The following procedure is required by the Windows Form Designer
-        /// 'It can be modified using the Windows Form Designer.  
-        /// 'Do not modify it using the code editor.
+        /// NOTE: The following procedure is required by the Windows Form Designer
+        /// It can be modified using the Windows Form Designer.  
+        /// Do not modify it using the code editor.
         /// </summary>
         private void InitializeComponent()
         {
@@ -129,16 +129,15 @@ namespace ApiCalviRen
 				Show();
 				// If the controller will not accept the item, this call throws and the item is
 				// never added to the list.
-				FRCScatteredAccess vobjSingle = FRRobotDemo.gobjRobot.CreateScatteredAccess(vobjObject);
+				FRRobotDemo.gobjRobot.CreateScatteredAccess(vobjObject);
 				mobjSAlist.Add(vobjObject);
 
 				// The old batch is dropped first. If rebuilding fails, Refresh and Update report
 				// "not initialized" instead of using a stale batch.
 				mobjScattAccess = null;
-				object[] vobjItems = mobjSAlist.ToArray();
 				// The batch is always rebuilt from the whole list, so it holds every item in the
 				// order it was added.
-				mobjScattAccess = FRRobotDemo.gobjRobot.CreateScatteredAccess(vobjItems);
+				mobjScattAccess = FRRobotDemo.gobjRobot.CreateScatteredAccess(mobjSAlist.ToArray());
 
 				SubDisplayList();
 			}
